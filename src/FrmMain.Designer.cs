@@ -1,0 +1,177 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace JalmeZa.Forms
+{
+    partial class FrmMain
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            MenuStrip mnuMain;
+            ToolStripMenuItem mnuFile;
+            ToolStripSeparator mnuFile_1;
+            ToolStripSeparator mnuFile_2;
+            this.mnuFileConnect = new ToolStripMenuItem();
+            this.mnuFileDisConnect = new ToolStripMenuItem();
+            this.mnuFileSettings = new ToolStripMenuItem();
+            this.mnuFileExit = new ToolStripMenuItem();
+            this.stsMain = new StatusStrip();
+            this.stsComPort = new ToolStripStatusLabel();
+            this.stsBaudRate = new ToolStripStatusLabel();
+            this.stsState = new ToolStripStatusLabel();
+            mnuMain = new MenuStrip();
+            mnuFile = new ToolStripMenuItem();
+            mnuFile_1 = new ToolStripSeparator();
+            mnuFile_2 = new ToolStripSeparator();
+            mnuMain.SuspendLayout();
+            this.stsMain.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // mnuMain
+            // 
+            mnuMain.ImageScalingSize = new Size(20, 20);
+            mnuMain.Items.AddRange(new ToolStripItem[] { mnuFile });
+            mnuMain.Location = new Point(0, 0);
+            mnuMain.Name = "mnuMain";
+            mnuMain.Size = new Size(384, 24);
+            mnuMain.TabIndex = 0;
+            mnuMain.Text = "menuStrip1";
+            // 
+            // mnuFile
+            // 
+            mnuFile.DropDownItems.AddRange(new ToolStripItem[] {
+            this.mnuFileConnect,
+            this.mnuFileDisConnect,
+            mnuFile_1,
+            this.mnuFileSettings,
+            mnuFile_2,
+            this.mnuFileExit});
+            mnuFile.Name = "mnuFile";
+            mnuFile.Size = new Size(37, 20);
+            mnuFile.Text = "File";
+            // 
+            // mnuFileConnect
+            // 
+            this.mnuFileConnect.Name = "mnuFileConnect";
+            this.mnuFileConnect.ShortcutKeys = Keys.Control | Keys.Shift | Keys.C;
+            this.mnuFileConnect.Size = new Size(213, 22);
+            this.mnuFileConnect.Text = "Conectar";
+            this.mnuFileConnect.Click += new System.EventHandler(this.MnuFileConnect_Click);
+            // 
+            // mnuFileDisConnect
+            // 
+            this.mnuFileDisConnect.Enabled = false;
+            this.mnuFileDisConnect.Name = "mnuFileDisConnect";
+            this.mnuFileDisConnect.ShortcutKeys = Keys.Control | Keys.Shift | Keys.D;
+            this.mnuFileDisConnect.Size = new Size(213, 22);
+            this.mnuFileDisConnect.Text = "Desconectar";
+            this.mnuFileDisConnect.Click += new System.EventHandler(this.MnuFileDisConnect_Click);
+            // 
+            // mnuFile_1
+            // 
+            mnuFile_1.Name = "mnuFile_1";
+            mnuFile_1.Size = new Size(210, 6);
+            // 
+            // mnuFileSettings
+            // 
+            this.mnuFileSettings.Name = "mnuFileSettings";
+            this.mnuFileSettings.ShortcutKeys = Keys.Control | Keys.Shift | Keys.S;
+            this.mnuFileSettings.Size = new Size(213, 22);
+            this.mnuFileSettings.Text = "Ajustes";
+            this.mnuFileSettings.Click += new System.EventHandler(this.MnuFileSettings_Click);
+            // 
+            // mnuFile_2
+            // 
+            mnuFile_2.Name = "mnuFile_2";
+            mnuFile_2.Size = new Size(210, 6);
+            // 
+            // mnuFileExit
+            // 
+            this.mnuFileExit.Name = "mnuFileExit";
+            this.mnuFileExit.ShortcutKeys = Keys.Alt | Keys.F4;
+            this.mnuFileExit.Size = new Size(213, 22);
+            this.mnuFileExit.Text = "Exit";
+            this.mnuFileExit.Click += new System.EventHandler(this.MnuFileExit_Click);
+            // 
+            // stsMain
+            // 
+            this.stsMain.ImageScalingSize = new Size(20, 20);
+            this.stsMain.Items.AddRange(new ToolStripItem[] {
+            this.stsComPort,
+            this.stsBaudRate,
+            this.stsState});
+            this.stsMain.Location = new Point(0, 177);
+            this.stsMain.Name = "stsMain";
+            this.stsMain.Size = new Size(384, 24);
+            this.stsMain.TabIndex = 1;
+            this.stsMain.Text = "statusStrip1";
+            // 
+            // stsComPort
+            // 
+            this.stsComPort.BorderSides = ToolStripStatusLabelBorderSides.All;
+            this.stsComPort.BorderStyle = Border3DStyle.SunkenOuter;
+            this.stsComPort.Name = "stsComPort";
+            this.stsComPort.Size = new Size(45, 19);
+            this.stsComPort.Text = "COMx";
+            this.stsComPort.TextAlign = ContentAlignment.MiddleLeft;
+            // 
+            // stsBaudRate
+            // 
+            this.stsBaudRate.BorderSides = ToolStripStatusLabelBorderSides.All;
+            this.stsBaudRate.BorderStyle = Border3DStyle.SunkenOuter;
+            this.stsBaudRate.Name = "stsBaudRate";
+            this.stsBaudRate.Size = new Size(35, 19);
+            this.stsBaudRate.Text = "4800";
+            this.stsBaudRate.TextAlign = ContentAlignment.MiddleLeft;
+            // 
+            // stsState
+            // 
+            this.stsState.BorderSides = ToolStripStatusLabelBorderSides.All;
+            this.stsState.BorderStyle = Border3DStyle.SunkenOuter;
+            this.stsState.ForeColor = Color.DarkRed;
+            this.stsState.Name = "stsState";
+            this.stsState.Size = new Size(83, 19);
+            this.stsState.Text = "Desconectado";
+            this.stsState.TextAlign = ContentAlignment.MiddleLeft;
+            // 
+            // FrmMain
+            // 
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(384, 201);
+            this.Controls.Add(this.stsMain);
+            this.Controls.Add(mnuMain);
+            this.MainMenuStrip = mnuMain;
+            this.Name = "FrmMain";
+            this.Text = "Configuración de placas Modbus";
+            this.FormClosed += new FormClosedEventHandler(this.FrmMain_FormClosed);
+            this.Load += new System.EventHandler(this.FrmMain_Load);
+            mnuMain.ResumeLayout(false);
+            mnuMain.PerformLayout();
+            this.stsMain.ResumeLayout(false);
+            this.stsMain.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private ToolStripMenuItem mnuFileConnect;
+        private ToolStripMenuItem mnuFileDisConnect;
+        private ToolStripMenuItem mnuFileSettings;
+        private ToolStripMenuItem mnuFileExit;
+        private StatusStrip stsMain;
+        private ToolStripStatusLabel stsComPort;
+        private ToolStripStatusLabel stsBaudRate;
+        private ToolStripStatusLabel stsState;
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+using JalmeZa.Forms;
+
+namespace JalmeZa
+{
+    static class Program
+    {
+        /// <summary>
+        /// Punto de entrada principal de la aplicación.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new FrmMain());
+        }
+    }
+}
