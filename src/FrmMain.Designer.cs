@@ -30,6 +30,7 @@ namespace JalmeZa.Forms
             this.stsComPort = new ToolStripStatusLabel();
             this.stsBaudRate = new ToolStripStatusLabel();
             this.stsState = new ToolStripStatusLabel();
+            this.btnK1W16 = new Button();
             mnuMain = new MenuStrip();
             mnuFile = new ToolStripMenuItem();
             mnuFile_1 = new ToolStripSeparator();
@@ -145,11 +146,22 @@ namespace JalmeZa.Forms
             this.stsState.Text = "Desconectado";
             this.stsState.TextAlign = ContentAlignment.MiddleLeft;
             // 
+            // btnK1W16
+            // 
+            this.btnK1W16.Location = new Point(12, 36);
+            this.btnK1W16.Name = "btnK1W16";
+            this.btnK1W16.Size = new Size(110, 50);
+            this.btnK1W16.TabIndex = 2;
+            this.btnK1W16.Text = "K1W16";
+            this.btnK1W16.UseVisualStyleBackColor = true;
+            this.btnK1W16.Click += new System.EventHandler(this.btnK1W16_Click);
+            // 
             // FrmMain
             // 
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(384, 201);
+            this.Controls.Add(this.btnK1W16);
             this.Controls.Add(this.stsMain);
             this.Controls.Add(mnuMain);
             this.MainMenuStrip = mnuMain;
@@ -173,5 +185,6 @@ namespace JalmeZa.Forms
         private ToolStripStatusLabel stsComPort;
         private ToolStripStatusLabel stsBaudRate;
         private ToolStripStatusLabel stsState;
+        private Button btnK1W16;
     }
 }

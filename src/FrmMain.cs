@@ -148,6 +148,13 @@ namespace JalmeZa.Forms
             MnuFileDisConnect_Click(null, null);
         }
 
+        // ------------- Ventanas de cada placa --------
+
+        private void btnK1W16_Click(object sender, EventArgs e)
+        {
+            new K1W16Conf(this).Show();
+        }
+
         private void UpdateStatus()
         {
             if (Settings.Default.DefaultCommIP)

@@ -10,8 +10,6 @@ using System.Net.Sockets;
 using JalmeZa.Properties;
 
 using Modbus.Device;
-using Modbus.Data;
-using Modbus.Utility;
 
 namespace JalmeZa.Forms
 {

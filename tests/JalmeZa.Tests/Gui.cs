@@ -6,6 +6,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using BoardStandIn;
+using JalmeZa.Forms;
 using JalmeZa.Properties;
 using Xunit;
 
@@ -22,6 +23,11 @@ namespace JalmeZa.Tests
         public static T Get<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        public static string Text(object form, string name)
+        {
+            return Get<Control>(form, name).Text;
         }
 
         public static void Click(object form, string name)
@@ -71,11 +77,92 @@ namespace JalmeZa.Tests
             string text = null;
             OnDialog("MessageBox", box =>
             {
-                text = string.Join(" ", Controls(box).Where(c => !(c is Button)).Select(c => c.Text)) + " " + box.Text;
-                text += " " + Get<string>(box, "msgbox_text");
+                text = Get<string>(box, "msgbox_text");
                 Controls(box).OfType<Button>().First(b => b.Text == button).PerformClick();
             });
             return () => text;
+        }
+
+        /// <summary>
+        /// Answers the next open or save file dialog with this file name.
+        /// </summary>
+        public static void AnswerFileDialog(string path)
+        {
+            OnDialog("DialogForm", dialog =>
+            {
+                Controls(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList).Text = path;
+                Controls(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open").PerformClick();
+            });
+        }
+
+        /// <summary>
+        /// A value typed into the field, then the focus moved on, as a user leaves a field.
+        /// </summary>
+        public static void Type(object form, string name, decimal value)
+        {
+            NumericUpDown field = Get<NumericUpDown>(form, name);
+            field.Focus();
+            field.Value = value;
+            Leave(field);
+        }
+
+        public static void Type(object form, string name, string text)
+        {
+            TextBox field = Get<TextBox>(form, name);
+            field.Focus();
+            field.Text = text;
+            Leave(field);
+        }
+
+        private static void Leave(Control field)
+        {
+            field.FindForm().SelectNextControl(field, true, true, true, true);
+            Assert.False(field.Focused, "the focus did not leave " + field.Name);
+        }
+
+        /// <summary>
+        /// A list entry chosen with the mouse: Mono raises SelectedIndexChanged, then
+        /// SelectionChangeCommitted.
+        /// </summary>
+        public static void Choose(object form, string name, int index)
+        {
+            ComboBox list = Get<ComboBox>(form, name);
+            list.SelectedIndex = index;
+            Raise(list, "OnSelectionChangeCommitted");
+        }
+
+        /// <summary>
+        /// A click on a check box: it toggles, then raises Click.
+        /// </summary>
+        public static void Toggle(object form, string name)
+        {
+            Raise(Get<CheckBox>(form, name), "OnClick");
+        }
+
+        private static void Raise(Control control, string method)
+        {
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// The main window, shown, and the device window its button opens.
+        /// </summary>
+        public static T Open<T>(FrmMain main, string button) where T : Form
+        {
+            main.Show();
+            Click(main, button);
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        /// <summary>
+        /// Clicks a button that asks "Quiere salir del programa?" and answers Yes.
+        /// </summary>
+        public static void Exit(Form window, Action close)
+        {
+            Func<string> message = AnswerMessageBox("Yes");
+            close();
+            WaitFor(() => window.IsDisposed);
+            Assert.Contains("Quiere salir del programa?", message());
         }
 
         public static System.Collections.Generic.IEnumerable<Control> Controls(Control parent)
