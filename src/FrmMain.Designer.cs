@@ -31,6 +31,10 @@ namespace JalmeZa.Forms
             this.stsBaudRate = new ToolStripStatusLabel();
             this.stsState = new ToolStripStatusLabel();
             this.btnK1W16 = new Button();
+            this.btnMaga = new Button();
+            this.btnKjoy = new Button();
+            this.btnNMEARSA = new Button();
+            this.btnRPMv5 = new Button();
             mnuMain = new MenuStrip();
             mnuFile = new ToolStripMenuItem();
             mnuFile_1 = new ToolStripSeparator();
@@ -156,11 +160,55 @@ namespace JalmeZa.Forms
             this.btnK1W16.UseVisualStyleBackColor = true;
             this.btnK1W16.Click += new System.EventHandler(this.btnK1W16_Click);
             // 
+            // btnMaga
+            // 
+            this.btnMaga.Location = new Point(137, 36);
+            this.btnMaga.Name = "btnMaga";
+            this.btnMaga.Size = new Size(110, 50);
+            this.btnMaga.TabIndex = 3;
+            this.btnMaga.Text = "Maga";
+            this.btnMaga.UseVisualStyleBackColor = true;
+            this.btnMaga.Click += new System.EventHandler(this.btnMaga_Click);
+            // 
+            // btnKjoy
+            // 
+            this.btnKjoy.Location = new Point(262, 36);
+            this.btnKjoy.Name = "btnKjoy";
+            this.btnKjoy.Size = new Size(110, 50);
+            this.btnKjoy.TabIndex = 4;
+            this.btnKjoy.Text = "Kjoy";
+            this.btnKjoy.UseVisualStyleBackColor = true;
+            this.btnKjoy.Click += new System.EventHandler(this.btnKjoy_Click);
+            // 
+            // btnNMEARSA
+            // 
+            this.btnNMEARSA.Location = new Point(12, 96);
+            this.btnNMEARSA.Name = "btnNMEARSA";
+            this.btnNMEARSA.Size = new Size(110, 50);
+            this.btnNMEARSA.TabIndex = 5;
+            this.btnNMEARSA.Text = "nMea RSA";
+            this.btnNMEARSA.UseVisualStyleBackColor = true;
+            this.btnNMEARSA.Click += new System.EventHandler(this.btnNMEARSA_Click);
+            // 
+            // btnRPMv5
+            // 
+            this.btnRPMv5.Location = new Point(137, 96);
+            this.btnRPMv5.Name = "btnRPMv5";
+            this.btnRPMv5.Size = new Size(110, 50);
+            this.btnRPMv5.TabIndex = 6;
+            this.btnRPMv5.Text = "RPMv5";
+            this.btnRPMv5.UseVisualStyleBackColor = true;
+            this.btnRPMv5.Click += new System.EventHandler(this.btnRPMv5_Click);
+            // 
             // FrmMain
             // 
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(384, 201);
+            this.Controls.Add(this.btnRPMv5);
+            this.Controls.Add(this.btnNMEARSA);
+            this.Controls.Add(this.btnKjoy);
+            this.Controls.Add(this.btnMaga);
             this.Controls.Add(this.btnK1W16);
             this.Controls.Add(this.stsMain);
             this.Controls.Add(mnuMain);
@@ -186,5 +234,9 @@ namespace JalmeZa.Forms
         private ToolStripStatusLabel stsBaudRate;
         private ToolStripStatusLabel stsState;
         private Button btnK1W16;
+        private Button btnMaga;
+        private Button btnKjoy;
+        private Button btnNMEARSA;
+        private Button btnRPMv5;
     }
 }

@@ -155,6 +155,26 @@ namespace JalmeZa.Forms
             new K1W16Conf(this).Show();
         }
 
+        private void btnMaga_Click(object sender, EventArgs e)
+        {
+            new MagaConf(this).Show();
+        }
+
+        private void btnKjoy_Click(object sender, EventArgs e)
+        {
+            new KjoyConf(this).Show();
+        }
+
+        private void btnNMEARSA_Click(object sender, EventArgs e)
+        {
+            new NMEARSAConf(this).Show();
+        }
+
+        private void btnRPMv5_Click(object sender, EventArgs e)
+        {
+            new RPMv5Conf(this).Show();
+        }
+
         private void UpdateStatus()
         {
             if (Settings.Default.DefaultCommIP)

@@ -355,6 +355,7 @@ namespace JalmeZa.Forms
 				btnReadDefaults.Enabled = true;
 				btnSaveEEPROM.Enabled = true;
 				btnACK.Enabled = true;
+				btnORS.Enabled = true;
 				btnReadConfigFile.Enabled = true;
 				btnSaveConfigFile.Enabled = true;
 
@@ -428,6 +429,7 @@ namespace JalmeZa.Forms
 			btnReadDefaults.Enabled = false;
 			btnSaveEEPROM.Enabled = false;
 			btnACK.Enabled = false;
+			btnORS.Enabled = false;
 			btnReadConfigFile.Enabled = false;
 			btnSaveConfigFile.Enabled = false;
 

@@ -1,4 +1,3 @@
-using JalmeZa.Classes;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

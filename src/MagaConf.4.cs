@@ -319,8 +319,6 @@ namespace JalmeZa.Forms
 
 		private ComboBox cbDigLedOut;
 
-		private ComboBox cbDigEngine;
-
 		private ComboBox cbDigContactType;
 
 		private NumericUpDown nudDigShutdownDelay;
@@ -1551,7 +1549,6 @@ namespace JalmeZa.Forms
 			this.cbMotSP.Name = "cbMotSP";
 			this.cbMotSP.Size = new System.Drawing.Size(69, 21);
 			this.cbMotSP.TabIndex = 11;
-			this.cbMotSP.SelectedIndexChanged += new System.EventHandler(ChangesHandler);
 			this.cbMotSP.SelectionChangeCommitted += new System.EventHandler(cbMotSP_SelectionChangeCommitted);
 			this.cbMotHabilitarSPs.AutoSize = true;
 			this.cbMotHabilitarSPs.Location = new System.Drawing.Point(155, 136);

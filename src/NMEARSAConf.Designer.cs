@@ -1337,6 +1337,7 @@ namespace JalmeZa.Forms
             this.MainMenuStrip = mnuMain;
             this.Name = "NMEARSAConf";
             this.Text = "nMea RSA Configuration";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmMain_FormClosing);
             this.Load += new System.EventHandler(this.ERIOConf_Load);
             mnuMain.ResumeLayout(false);
             mnuMain.PerformLayout();

@@ -561,10 +561,11 @@ namespace JalmeZa.Forms
                             // record with the two address bytes of this record. Example: upper
                             // 0x01, bytes 0xE0 0x10 give 0x1E010.
                             int Address = (upperAddress << 16) + (line[1] << 8) + line[2];
-                            // Each Modbus register holds two bytes, so the byte address is halved
-                            // and shifted to the block that starts at register 100. Example: an
-                            // address of 0x0020 with upper 0 maps to register 100 + 16 = 116.
-                            ushort MBBaseAddress = (ushort)(100 + (Address / 2));
+                            // Each Modbus register holds two bytes, so the offset inside the
+                            // EEPROM range is halved and shifted to the block that starts at
+                            // register 100. Example: an address of 0x1E020 maps to register
+                            // 100 + 16 = 116.
+                            ushort MBBaseAddress = (ushort)(100 + ((Address - EEPROM_START) / 2));
                             byte dataLength = line[0];
                             // Only records that lie wholly inside EEPROM_START..EEPROM_END are
                             // written to the device. Other data records only advance the progress
@@ -645,9 +646,9 @@ namespace JalmeZa.Forms
                         // The 8 registers are copied as 16 bytes in machine order, low byte first
                         // on Windows. This matches the way the import rebuilds the registers.
                         Buffer.BlockCopy(data, 0, bData, 0, 16);
-                        // The record offset is the block number times 16. Example: block 3 is
-                        // written at offset 0x0030.
-                        AddText(fs, ByteArrayToIntelHexString(i*16, bData));
+                        // The record address is EEPROM_START plus the block number times 16.
+                        // Example: block 3 is written at offset 0xE030, that is 0x1E030.
+                        AddText(fs, ByteArrayToIntelHexString(EEPROM_START + i*16, bData));
                         progressBar1.PerformStep();
                         await Task.Delay(50); 
                     }

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Text;
 using Modbus.Device;
-using Modbus.Message;
 
 using JalmeZa.Properties;
 
@@ -1256,10 +1255,10 @@ namespace JalmeZa.Forms
 						// record (0 until one is seen), then the record's own high and low address
 						// bytes.
 						int Address = (upperAddress << 16) + (line[1] << 8) + line[2];
-						// Each holding register carries two EEPROM bytes, so the byte address is
-						// halved to get a register offset; the EEPROM image starts at register
-						// 100, the same base the backup reads from.
-						ushort MBBaseAddress = (ushort) (100 + Address / 2);
+						// Each holding register carries two EEPROM bytes, so the byte offset inside
+						// the EEPROM window is halved to get a register offset; the EEPROM image
+						// starts at register 100, the same base the backup reads from.
+						ushort MBBaseAddress = (ushort) (100 + (Address - EEPROM_START) / 2);
 
 						byte dataLength = line[0];
 						// Only records that lie wholly inside the EEPROM byte window are sent to
@@ -1346,9 +1345,9 @@ namespace JalmeZa.Forms
 							// Copies exactly 16 bytes, so every read has to return all 8
 							// registers.
 							Buffer.BlockCopy(data, 0, bData, 0, 16);
-							// The record address is the byte offset inside the image: block 3
-							// gives 3 * 16 = 0x0030.
-							AddText(fs, ByteArrayToIntelHexString(i * 16, bData));
+							// The record address is EEPROM_START plus the byte offset inside the
+							// image: block 3 gives 0x1E000 + 3 * 16 = 0x1E030, written as 0xE030.
+							AddText(fs, ByteArrayToIntelHexString(EEPROM_START + i * 16, bData));
 
 							progressBar1.PerformStep();
 							await Task.Delay(50);
@@ -2934,6 +2933,7 @@ namespace JalmeZa.Forms
 			this.MainMenuStrip = mnuMain;
 			this.Name = "RPMv5Conf";
 			this.Text = "RPMv5 Configuration";
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmMain_FormClosing);
 			this.Load += new System.EventHandler(this.RPMv5Conf_Load);
 			mnuMain.ResumeLayout(false);
 			mnuMain.PerformLayout();

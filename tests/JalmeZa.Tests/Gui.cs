@@ -20,6 +20,15 @@ namespace JalmeZa.Tests
     /// </summary>
     static class Gui
     {
+        private static Exception uiException;
+
+        static Gui()
+        {
+            // An exception in a window's event handler fails the test instead of opening Mono's
+            // exception dialog, which nothing would answer.
+            Application.ThreadException += (s, e) => uiException = e.Exception;
+        }
+
         public static T Get<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
@@ -45,6 +54,12 @@ namespace JalmeZa.Tests
             DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
             while (!condition())
             {
+                if (uiException != null)
+                {
+                    Exception e = uiException;
+                    uiException = null;
+                    throw new Exception("a window's event handler threw", e);
+                }
                 Assert.True(DateTime.Now < end, "timed out waiting");
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(10);
@@ -67,6 +82,19 @@ namespace JalmeZa.Tests
                 answer(dialog);
             };
             timer.Start();
+        }
+
+        /// <summary>
+        /// Chooses a list entry as a user does with the mouse, then moves on: Mono raises
+        /// SelectedIndexChanged, then SelectionChangeCommitted, then the list's Leave.
+        /// </summary>
+        public static void Choose(object form, string name, int index)
+        {
+            ComboBox list = Get<ComboBox>(form, name);
+            list.Focus();
+            list.SelectedIndex = index;
+            Raise(list, "OnSelectionChangeCommitted");
+            Leave(list);
         }
 
         /// <summary>
@@ -118,17 +146,6 @@ namespace JalmeZa.Tests
         {
             field.FindForm().SelectNextControl(field, true, true, true, true);
             Assert.False(field.Focused, "the focus did not leave " + field.Name);
-        }
-
-        /// <summary>
-        /// A list entry chosen with the mouse: Mono raises SelectedIndexChanged, then
-        /// SelectionChangeCommitted.
-        /// </summary>
-        public static void Choose(object form, string name, int index)
-        {
-            ComboBox list = Get<ComboBox>(form, name);
-            list.SelectedIndex = index;
-            Raise(list, "OnSelectionChangeCommitted");
         }
 
         /// <summary>

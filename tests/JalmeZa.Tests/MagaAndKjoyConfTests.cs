@@ -1,0 +1,185 @@
+using System.IO;
+using System.Windows.Forms;
+using BoardStandIn;
+using JalmeZa.Forms;
+using Xunit;
+
+namespace JalmeZa.Tests
+{
+    /// <summary>
+    /// KjoyConf has MagaConf's fields, handlers and registers one for one: each test runs in both.
+    /// </summary>
+    public class MagaAndKjoyConfTests
+    {
+        /// <summary>
+        /// A Maga or Kjoy board: its IDs, address, serial speeds and LOS length, and the delays of its
+        /// first two digital inputs.
+        /// </summary>
+        private static Board StartMagaBoard()
+        {
+            Board board = Gui.StartBoard();
+            board.Holding[0] = 0x350;
+            board.Holding[1] = 0x21;
+            board.Holding[10] = 1;
+            board.Holding[12] = 9600;
+            board.Holding[14] = 19200;
+            board.Holding[5] = 4;
+            for (int input = 0; input < 2; input++)
+            {
+                board.Holding[1703 + input * 100] = 10;
+                board.Holding[1706 + input * 100] = 10;
+            }
+            return board;
+        }
+
+        [Theory]
+        [InlineData("btnMaga")]
+        [InlineData("btnKjoy")]
+        public void ConnectsShowsThePollsAndDisconnectsAndExits(string button)
+        {
+            Board board = StartMagaBoard();
+            using (FrmMain main = new FrmMain())
+            {
+                Form window = Gui.Open<Form>(main, button);
+                Gui.Click(window, "buttonConnect");
+
+                Assert.True(Gui.Get<TabControl>(window, "tabConfig").Enabled);
+                Assert.Equal("0x350", Gui.Text(window, "Ind_SID"));
+                Assert.Equal("0x21", Gui.Text(window, "Ind_BID"));
+                Assert.Equal(9600, Gui.Get<NumericUpDown>(window, "nudGralU1bps").Value);
+                Assert.Equal(4, Gui.Get<NumericUpDown>(window, "nudGralLOSLen").Value);
+                board.Input[95] = 99;
+                Gui.WaitFor(() => Gui.Text(window, "cntrMB_OK") == "99");
+                // Connecting is no edit: the save reminder stays hidden.
+                Assert.False(Gui.Get<Label>(window, "lblRemainderSave").Visible);
+
+                Gui.Click(window, "buttonDisconnect");
+                Gui.WaitFor(() => !Gui.Get<TabControl>(window, "tabConfig").Enabled);
+                Assert.Equal(0, main.ConStatus);
+                Assert.False(Gui.Get<Button>(window, "btnORS").Enabled);
+
+                Gui.Exit(window, () => Gui.Click(window, "mnuFileExit"));
+            }
+        }
+
+        [Theory]
+        [InlineData("btnMaga")]
+        [InlineData("btnKjoy")]
+        public void EditsWriteTheirRegistersAndTheTabsReloadFromTheBoard(string button)
+        {
+            Board board = StartMagaBoard();
+            using (FrmMain main = new FrmMain())
+            {
+                Form window = Gui.Open<Form>(main, button);
+                Gui.Click(window, "buttonConnect");
+
+                Gui.Type(window, "nudGralLOSLen", 7);
+                Assert.Equal(7, board.Holding[5]);
+                Gui.Choose(window, "cbGralLACK", 3);
+                Assert.Equal(3, board.Holding[2]);
+                Gui.WaitFor(() => Gui.Get<Label>(window, "lblRemainderSave").Visible);
+
+                board.Holding[5] = 12;
+                Gui.Click(window, "btnGralRefresh");
+                Assert.Equal(12, Gui.Get<NumericUpDown>(window, "nudGralLOSLen").Value);
+
+                board.Holding[1875] = 'D' | 'I' << 8;
+                board.Holding[1802] = 1;
+                Gui.Get<TabControl>(window, "tabConfig").SelectedIndex = 2;
+                Gui.Choose(window, "comboBoxDigitalNumber", 1);
+                Assert.StartsWith("DI", Gui.Text(window, "tbDigName"));
+                Assert.Equal(1, Gui.Get<ComboBox>(window, "cbDigContactType").SelectedIndex);
+                Gui.Choose(window, "cbDigContactType", 0);
+                Assert.Equal(0, board.Holding[1802]);
+                Gui.Type(window, "nudDigAlarmDelay", 2.5m);
+                Assert.Equal(25, board.Holding[1803]);
+
+                Gui.Exit(window, () => window.Close());
+            }
+        }
+
+        [Theory]
+        [InlineData("btnMaga")]
+        [InlineData("btnKjoy")]
+        public void BoardCommandsSendTheirCoils(string button)
+        {
+            Board board = StartMagaBoard();
+            using (FrmMain main = new FrmMain())
+            {
+                Form window = Gui.Open<Form>(main, button);
+                Gui.Click(window, "buttonConnect");
+                Gui.Type(window, "nudGralLOSLen", 7);
+                Gui.WaitFor(() => Gui.Get<Label>(window, "lblRemainderSave").Visible);
+
+                Gui.Click(window, "btnSaveEEPROM");
+                Assert.True(board.Coils[256]);
+                Gui.WaitFor(() => !Gui.Get<Label>(window, "lblRemainderSave").Visible);
+                board.Holding[5] = 3;
+                Gui.Click(window, "btnReadEEPROM");
+                Assert.True(board.Coils[258]);
+                Assert.Equal(3, Gui.Get<NumericUpDown>(window, "nudGralLOSLen").Value);
+                Gui.Click(window, "btnReadDefaults");
+                Assert.True(board.Coils[257]);
+                Gui.Click(window, "btnACK");
+                Assert.True(board.Coils[255]);
+                Gui.Click(window, "btnORS");
+                Assert.True(board.Coils[254]);
+
+                Gui.Exit(window, () => window.Close());
+            }
+        }
+
+        [Theory]
+        [InlineData("btnMaga")]
+        [InlineData("btnKjoy")]
+        public void BackupWritesTheConfigurationRegistersToAnIntelHexFile(string button)
+        {
+            Board board = StartMagaBoard();
+            board.Holding[3500] = 0x1234;
+            board.Holding[3755] = 0xABCD;
+            string path = Path.Combine(Path.GetTempPath(), System.Guid.NewGuid() + ".hex");
+            using (FrmMain main = new FrmMain())
+            {
+                Form window = Gui.Open<Form>(main, button);
+                Gui.Click(window, "buttonConnect");
+                Gui.AnswerFileDialog(path);
+                Gui.Click(window, "btnSaveConfigFile");
+                Gui.WaitFor(() => board.Holding[9] == 1);
+                Gui.WaitFor(() => board.Holding[9] == 0, 30000);
+
+                string[] lines = File.ReadAllLines(path);
+                Assert.Equal(66, lines.Length);
+                Assert.Equal(":0200000400F00A", lines[0]);
+                Assert.Equal(":1000000034120000000000000000000000000000AA", lines[1]);
+                Assert.StartsWith(":1001F000" + new string('0', 28) + "CDAB", lines[32]);
+                Assert.Equal(":00000001FF", lines[65]);
+                Gui.Exit(window, () => window.Close());
+            }
+        }
+
+        [Theory]
+        [InlineData("btnMaga")]
+        [InlineData("btnKjoy")]
+        public void RestoreWritesTheHexRecordsBackAndReportsAShortRecord(string button)
+        {
+            Board board = StartMagaBoard();
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, ":0200000400F00A\r\n:04001000341278560C\r\n:0400200001\r\n:00000001FF\r\n");
+            using (FrmMain main = new FrmMain())
+            {
+                Form window = Gui.Open<Form>(main, button);
+                Gui.Click(window, "buttonConnect");
+                Gui.AnswerFileDialog(path);
+                System.Func<string> message = Gui.AnswerMessageBox("OK");
+                Gui.Click(window, "btnReadConfigFile");
+                Gui.WaitFor(() => board.Coils[258], 10000);
+
+                Assert.Equal(0x1234, board.Holding[3508]);
+                Assert.Equal(0x5678, board.Holding[3509]);
+                Assert.Equal("Error en el archivo HEX!", message());
+                Assert.Equal(0, board.Holding[9]);
+                Gui.Exit(window, () => window.Close());
+            }
+        }
+    }
+}

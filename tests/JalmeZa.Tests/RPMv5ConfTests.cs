@@ -1,0 +1,170 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using BoardStandIn;
+using JalmeZa.Forms;
+using Xunit;
+
+namespace JalmeZa.Tests
+{
+    public class RPMv5ConfTests
+    {
+        /// <summary>
+        /// An RPMv5 board: its IDs, pulses per turn, address and the set points of its relays.
+        /// </summary>
+        private static Board StartRPMv5()
+        {
+            Board board = Gui.StartBoard();
+            board.Holding[0] = 0x520;
+            board.Holding[1] = 0x41;
+            board.Holding[3] = 60;
+            board.Holding[4] = 1;
+            for (int relay = 20; relay < 60; relay += 10) board.Holding[relay] = 100;
+            return board;
+        }
+
+        private static RPMv5Conf Open(FrmMain main)
+        {
+            RPMv5Conf window = Gui.Open<RPMv5Conf>(main, "btnRPMv5");
+            Gui.Click(window, "buttonConnect");
+            return window;
+        }
+
+        [Fact]
+        public void ConnectsShowsThePollsAndDisconnectsAndClosesOnItsTitleBar()
+        {
+            Board board = StartRPMv5();
+            using (FrmMain main = new FrmMain())
+            {
+                RPMv5Conf window = Open(main);
+                Assert.True(Gui.Get<TabControl>(window, "tabConfig").Enabled);
+                Assert.Equal("0x520", Gui.Text(window, "Ind_SID"));
+                Assert.Equal("0x41", Gui.Text(window, "Ind_BID"));
+                Assert.Equal(60, Gui.Get<NumericUpDown>(window, "nudGralPPV").Value);
+                board.Holding[15] = 99;
+                board.Holding[16] = 1500;
+                Gui.WaitFor(() => Gui.Text(window, "cntrMB_OK") == "99" && Gui.Text(window, "lblGralRPMs") == "1500");
+
+                Gui.Click(window, "buttonDisconnect");
+                Gui.WaitFor(() => !Gui.Get<TabControl>(window, "tabConfig").Enabled);
+                Assert.Equal(0, main.ConStatus);
+                Gui.Click(window, "buttonConnect");
+                Assert.Equal(1, main.ConStatus);
+
+                Gui.Exit(window, () => window.Close());
+                Assert.Equal(0, main.ConStatus);
+            }
+        }
+
+        [Fact]
+        public void EditsWriteTheirRegistersAndTheTabsReloadFromTheBoard()
+        {
+            Board board = StartRPMv5();
+            using (FrmMain main = new FrmMain())
+            {
+                RPMv5Conf window = Open(main);
+                Gui.Type(window, "nudGralPPV", 120);
+                Assert.Equal(120, board.Holding[3]);
+                Gui.Choose(window, "cbGralModo", 2);
+                Assert.Equal(2, board.Holding[2]);
+                Gui.WaitFor(() => Gui.Get<Label>(window, "lblRemainderSave").Visible);
+                board.Holding[3] = 30;
+                Gui.Click(window, "btnGralRefresh");
+                Assert.Equal(30, Gui.Get<NumericUpDown>(window, "nudGralPPV").Value);
+
+                board.Holding[24] = 1;
+                board.Holding[30] = 2500;
+                Gui.Get<TabControl>(window, "tabConfig").SelectedIndex = 1;
+                Gui.WaitFor(() => Gui.Get<NumericUpDown>(window, "nudR1RPM").Value == 2500);
+                Assert.Equal(1, Gui.Get<ComboBox>(window, "cbR0Type").SelectedIndex);
+                Gui.Type(window, "nudR0RPM", 900);
+                Assert.Equal(900, board.Holding[20]);
+                Gui.Choose(window, "cbR0Type", 2);
+                Assert.Equal(2, board.Holding[24]);
+
+                Gui.Exit(window, () => Gui.Click(window, "mnuFileExit"));
+            }
+        }
+
+        [Fact]
+        public void BoardCommandsSendTheirCoils()
+        {
+            Board board = StartRPMv5();
+            using (FrmMain main = new FrmMain())
+            {
+                RPMv5Conf window = Open(main);
+                Gui.Type(window, "nudGralPPV", 120);
+                Gui.WaitFor(() => Gui.Get<Label>(window, "lblRemainderSave").Visible);
+
+                Gui.Click(window, "btnSaveEEPROM");
+                Assert.True(board.Coils[12]);
+                Assert.False(Gui.Get<Label>(window, "lblRemainderSave").Visible);
+                board.Holding[3] = 45;
+                Gui.Click(window, "btnReadEEPROM");
+                Assert.True(board.Coils[11]);
+                Gui.WaitFor(() => Gui.Get<NumericUpDown>(window, "nudGralPPV").Value == 45);
+                Gui.Click(window, "btnReadDefaults");
+                Assert.True(board.Coils[10]);
+
+                Gui.Exit(window, () => window.Close());
+            }
+        }
+
+        [Fact]
+        public void BackupWritesRegisters100To227ToAnIntelHexFile()
+        {
+            Board board = StartRPMv5();
+            board.Holding[100] = 0x1234;
+            board.Holding[227] = 0xABCD;
+            string path = Path.Combine(Path.GetTempPath(), System.Guid.NewGuid() + ".hex");
+            using (FrmMain main = new FrmMain())
+            {
+                RPMv5Conf window = Open(main);
+                Gui.AnswerFileDialog(path);
+                Gui.Click(window, "btnSaveConfigFile");
+                Gui.WaitFor(() => File.Exists(path) && File.ReadAllText(path).EndsWith(":00000001FF\r\n"));
+
+                string[] lines = File.ReadAllLines(path);
+                Assert.Equal(18, lines.Length);
+                Assert.Equal(":020000040001F9", lines[0]);
+                Assert.StartsWith(":10E000003412", lines[1]);
+                Assert.StartsWith(":10E0F000" + new string('0', 28) + "CDAB", lines[16]);
+                Gui.Exit(window, () => window.Close());
+            }
+        }
+
+        [Fact]
+        public void RestoreWritesBackWhatTheBackupSavedAndOnlyRecordsInsideTheEeprom()
+        {
+            Board board = StartRPMv5();
+            for (int register = 100; register < 228; register++) board.Holding[register] = (ushort)(register * 5);
+            string path = Path.Combine(Path.GetTempPath(), System.Guid.NewGuid() + ".hex");
+            using (FrmMain main = new FrmMain())
+            {
+                RPMv5Conf window = Open(main);
+                Gui.AnswerFileDialog(path);
+                Gui.Click(window, "btnSaveConfigFile");
+                Gui.WaitFor(() => File.Exists(path) && File.ReadAllText(path).EndsWith(":00000001FF\r\n"));
+                ushort[] saved = board.Holding.Skip(100).Take(128).ToArray();
+                for (int register = 100; register < 228; register++) board.Holding[register] = 0;
+
+                Gui.AnswerFileDialog(path);
+                Gui.Click(window, "btnReadConfigFile");
+                Gui.WaitFor(() => board.Coils[11]);
+                Assert.Equal(saved, board.Holding.Skip(100).Take(128));
+
+                // A record below EEPROM_START is passed over; a short one is reported.
+                board.Coils[11] = false;
+                File.WriteAllText(path, ":020000040001F9\r\n:0200100001000D\r\n:04E02000010203\r\n:00000001FF\r\n");
+                Gui.AnswerFileDialog(path);
+                System.Func<string> message = Gui.AnswerMessageBox("OK");
+                Gui.Click(window, "btnReadConfigFile");
+                Gui.WaitFor(() => board.Coils[11]);
+                Assert.Equal("Error en el archivo HEX!", message());
+                Assert.Equal(saved[0], board.Holding[100]);
+                Assert.Equal(0x0201, board.Holding[116]);
+                Gui.Exit(window, () => window.Close());
+            }
+        }
+    }
+}
