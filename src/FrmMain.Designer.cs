@@ -35,6 +35,7 @@ namespace JalmeZa.Forms
             this.btnKjoy = new Button();
             this.btnNMEARSA = new Button();
             this.btnRPMv5 = new Button();
+            this.btnVDCMon = new Button();
             mnuMain = new MenuStrip();
             mnuFile = new ToolStripMenuItem();
             mnuFile_1 = new ToolStripSeparator();
@@ -200,11 +201,22 @@ namespace JalmeZa.Forms
             this.btnRPMv5.UseVisualStyleBackColor = true;
             this.btnRPMv5.Click += new System.EventHandler(this.btnRPMv5_Click);
             // 
+            // btnVDCMon
+            // 
+            this.btnVDCMon.Location = new Point(262, 96);
+            this.btnVDCMon.Name = "btnVDCMon";
+            this.btnVDCMon.Size = new Size(110, 50);
+            this.btnVDCMon.TabIndex = 7;
+            this.btnVDCMon.Text = "Vdc Monitor";
+            this.btnVDCMon.UseVisualStyleBackColor = true;
+            this.btnVDCMon.Click += new System.EventHandler(this.btnVDCMon_Click);
+            // 
             // FrmMain
             // 
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(384, 201);
+            this.Controls.Add(this.btnVDCMon);
             this.Controls.Add(this.btnRPMv5);
             this.Controls.Add(this.btnNMEARSA);
             this.Controls.Add(this.btnKjoy);
@@ -238,5 +250,6 @@ namespace JalmeZa.Forms
         private Button btnKjoy;
         private Button btnNMEARSA;
         private Button btnRPMv5;
+        private Button btnVDCMon;
     }
 }

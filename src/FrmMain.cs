@@ -175,6 +175,11 @@ namespace JalmeZa.Forms
             new RPMv5Conf(this).Show();
         }
 
+        private void btnVDCMon_Click(object sender, EventArgs e)
+        {
+            new VDCMon(this).Show();
+        }
+
         private void UpdateStatus()
         {
             if (Settings.Default.DefaultCommIP)

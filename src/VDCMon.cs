@@ -879,8 +879,8 @@ namespace JalmeZa.Forms
                             // 23, plus the 16-bit record offset.
                             int Address = (upperAddress << 16) + (line[1] << 8) + (line[2]);
                             // Each register holds two bytes, so the device register is 100 plus
-                            // half the byte address, truncated to 16 bits.
-                            ushort MBBaseAddress = (ushort)(100 + Address / 2);
+                            // half the byte offset inside EEPROM_START..EEPROM_END.
+                            ushort MBBaseAddress = (ushort)(100 + (Address - EEPROM_START) / 2);
                             byte dataLength = line[0];
                             if (Address >= EEPROM_START && Address + dataLength - 1 <= EEPROM_END)
                             {
@@ -955,7 +955,7 @@ namespace JalmeZa.Forms
                         // The register values are written to the file in little-endian order, the
                         // same layout that btnReadConfigFile_Click reads back.
                         Buffer.BlockCopy(data, 0, bData, 0, 16);
-                        AddText(fs, ByteArrayToIntelHexString((i * EEPROM_BLOCK_SIZE), bData));
+                        AddText(fs, ByteArrayToIntelHexString(EEPROM_START + (i * EEPROM_BLOCK_SIZE), bData));
                         progressBar1.PerformStep();
                         await Task.Delay(50);
                     }
@@ -1901,6 +1901,7 @@ namespace JalmeZa.Forms
             cbGralSPSpeed.Name = "cbGralSPSpeed";
             cbGralSPSpeed.Size = new Size(98, 21);
             cbGralSPSpeed.TabIndex = 131;
+            cbGralSPSpeed.SelectedIndexChanged += new EventHandler(ChangesHandler);
             cbGralSPSpeed.SelectionChangeCommitted += new EventHandler(cbGralSPSpeed_SelectionChangeCommitted);
             // label44
             label44.AutoSize = true;
@@ -2128,6 +2129,7 @@ namespace JalmeZa.Forms
             MainMenuStrip = mnuMain;
             Name = "VDCMon";
             Text = "Vdc Monitor Configuration";
+            FormClosing += new FormClosingEventHandler(FrmMain_FormClosing);
             Load += new EventHandler(RPMv5Conf_Load);
             mnuMain.ResumeLayout(false);
             mnuMain.PerformLayout();

@@ -10,6 +10,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using Modbus.Device;
 
 namespace BoardStandIn
 {
@@ -203,7 +204,7 @@ namespace BoardStandIn
                 else
                 {
                     byte[] frame = head.Concat(rest).ToArray();
-                    ushort crc = Crc16(frame, frame.Length - 2);
+                    ushort crc = ModbusSerialMaster.Crc16(frame, frame.Length - 2);
                     if (frame[frame.Length - 2] != (byte)crc || frame[frame.Length - 1] != (byte)(crc >> 8))
                     {
                         Log.WriteLine("RTU frame with a bad CRC passed over");
@@ -215,7 +216,7 @@ namespace BoardStandIn
                 byte[] reply = new byte[answer.Length + 3];
                 reply[0] = SlaveAddress;
                 answer.CopyTo(reply, 1);
-                ushort replyCrc = Crc16(reply, reply.Length - 2);
+                ushort replyCrc = ModbusSerialMaster.Crc16(reply, reply.Length - 2);
                 reply[reply.Length - 2] = (byte)replyCrc;
                 reply[reply.Length - 1] = (byte)(replyCrc >> 8);
                 stream.Write(reply, 0, reply.Length);
@@ -232,18 +233,6 @@ namespace BoardStandIn
                 read += n;
             }
             return buffer;
-        }
-
-        private static ushort Crc16(byte[] data, int count)
-        {
-            ushort crc = 0xFFFF;
-            for (int i = 0; i < count; i++)
-            {
-                crc ^= data[i];
-                for (int bit = 0; bit < 8; bit++)
-                    crc = (crc & 1) != 0 ? (ushort)(crc >> 1 ^ 0xA001) : (ushort)(crc >> 1);
-            }
-            return crc;
         }
     }
 }

@@ -52,22 +52,24 @@ namespace JalmeZa.Tests
         public static void WaitFor(Func<bool> condition, int milliseconds = 5000)
         {
             DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
-            while (!condition())
+            while (true)
             {
+                Application.DoEvents();
                 if (uiException != null)
                 {
                     Exception e = uiException;
                     uiException = null;
                     throw new Exception("a window's event handler threw", e);
                 }
+                if (condition()) return;
                 Assert.True(DateTime.Now < end, "timed out waiting");
-                Application.DoEvents();
                 System.Threading.Thread.Sleep(10);
             }
         }
 
         /// <summary>
-        /// Answers the next modal dialog of type TDialog (a form, a message box or a file dialog)
+        /// Answers the next modal dialog whose type name holds typeName (a form, a message box or a
+        /// file dialog)
         /// with the action, from a timer started before the call that opens it.
         /// </summary>
         public static void OnDialog(string typeName, Action<Form> answer)

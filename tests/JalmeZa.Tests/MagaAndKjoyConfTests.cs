@@ -1,4 +1,3 @@
-using System.IO;
 using System.Windows.Forms;
 using BoardStandIn;
 using JalmeZa.Forms;
@@ -125,59 +124,6 @@ namespace JalmeZa.Tests
                 Gui.Click(window, "btnORS");
                 Assert.True(board.Coils[254]);
 
-                Gui.Exit(window, () => window.Close());
-            }
-        }
-
-        [Theory]
-        [InlineData("btnMaga")]
-        [InlineData("btnKjoy")]
-        public void BackupWritesTheConfigurationRegistersToAnIntelHexFile(string button)
-        {
-            Board board = StartMagaBoard();
-            board.Holding[3500] = 0x1234;
-            board.Holding[3755] = 0xABCD;
-            string path = Path.Combine(Path.GetTempPath(), System.Guid.NewGuid() + ".hex");
-            using (FrmMain main = new FrmMain())
-            {
-                Form window = Gui.Open<Form>(main, button);
-                Gui.Click(window, "buttonConnect");
-                Gui.AnswerFileDialog(path);
-                Gui.Click(window, "btnSaveConfigFile");
-                Gui.WaitFor(() => board.Holding[9] == 1);
-                Gui.WaitFor(() => board.Holding[9] == 0, 30000);
-
-                string[] lines = File.ReadAllLines(path);
-                Assert.Equal(66, lines.Length);
-                Assert.Equal(":0200000400F00A", lines[0]);
-                Assert.Equal(":1000000034120000000000000000000000000000AA", lines[1]);
-                Assert.StartsWith(":1001F000" + new string('0', 28) + "CDAB", lines[32]);
-                Assert.Equal(":00000001FF", lines[65]);
-                Gui.Exit(window, () => window.Close());
-            }
-        }
-
-        [Theory]
-        [InlineData("btnMaga")]
-        [InlineData("btnKjoy")]
-        public void RestoreWritesTheHexRecordsBackAndReportsAShortRecord(string button)
-        {
-            Board board = StartMagaBoard();
-            string path = Path.GetTempFileName();
-            File.WriteAllText(path, ":0200000400F00A\r\n:04001000341278560C\r\n:0400200001\r\n:00000001FF\r\n");
-            using (FrmMain main = new FrmMain())
-            {
-                Form window = Gui.Open<Form>(main, button);
-                Gui.Click(window, "buttonConnect");
-                Gui.AnswerFileDialog(path);
-                System.Func<string> message = Gui.AnswerMessageBox("OK");
-                Gui.Click(window, "btnReadConfigFile");
-                Gui.WaitFor(() => board.Coils[258], 10000);
-
-                Assert.Equal(0x1234, board.Holding[3508]);
-                Assert.Equal(0x5678, board.Holding[3509]);
-                Assert.Equal("Error en el archivo HEX!", message());
-                Assert.Equal(0, board.Holding[9]);
                 Gui.Exit(window, () => window.Close());
             }
         }

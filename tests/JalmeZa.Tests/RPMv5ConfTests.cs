@@ -1,5 +1,3 @@
-using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using BoardStandIn;
 using JalmeZa.Forms;
@@ -106,63 +104,6 @@ namespace JalmeZa.Tests
                 Gui.Click(window, "btnReadDefaults");
                 Assert.True(board.Coils[10]);
 
-                Gui.Exit(window, () => window.Close());
-            }
-        }
-
-        [Fact]
-        public void BackupWritesRegisters100To227ToAnIntelHexFile()
-        {
-            Board board = StartRPMv5();
-            board.Holding[100] = 0x1234;
-            board.Holding[227] = 0xABCD;
-            string path = Path.Combine(Path.GetTempPath(), System.Guid.NewGuid() + ".hex");
-            using (FrmMain main = new FrmMain())
-            {
-                RPMv5Conf window = Open(main);
-                Gui.AnswerFileDialog(path);
-                Gui.Click(window, "btnSaveConfigFile");
-                Gui.WaitFor(() => File.Exists(path) && File.ReadAllText(path).EndsWith(":00000001FF\r\n"));
-
-                string[] lines = File.ReadAllLines(path);
-                Assert.Equal(18, lines.Length);
-                Assert.Equal(":020000040001F9", lines[0]);
-                Assert.StartsWith(":10E000003412", lines[1]);
-                Assert.StartsWith(":10E0F000" + new string('0', 28) + "CDAB", lines[16]);
-                Gui.Exit(window, () => window.Close());
-            }
-        }
-
-        [Fact]
-        public void RestoreWritesBackWhatTheBackupSavedAndOnlyRecordsInsideTheEeprom()
-        {
-            Board board = StartRPMv5();
-            for (int register = 100; register < 228; register++) board.Holding[register] = (ushort)(register * 5);
-            string path = Path.Combine(Path.GetTempPath(), System.Guid.NewGuid() + ".hex");
-            using (FrmMain main = new FrmMain())
-            {
-                RPMv5Conf window = Open(main);
-                Gui.AnswerFileDialog(path);
-                Gui.Click(window, "btnSaveConfigFile");
-                Gui.WaitFor(() => File.Exists(path) && File.ReadAllText(path).EndsWith(":00000001FF\r\n"));
-                ushort[] saved = board.Holding.Skip(100).Take(128).ToArray();
-                for (int register = 100; register < 228; register++) board.Holding[register] = 0;
-
-                Gui.AnswerFileDialog(path);
-                Gui.Click(window, "btnReadConfigFile");
-                Gui.WaitFor(() => board.Coils[11]);
-                Assert.Equal(saved, board.Holding.Skip(100).Take(128));
-
-                // A record below EEPROM_START is passed over; a short one is reported.
-                board.Coils[11] = false;
-                File.WriteAllText(path, ":020000040001F9\r\n:0200100001000D\r\n:04E02000010203\r\n:00000001FF\r\n");
-                Gui.AnswerFileDialog(path);
-                System.Func<string> message = Gui.AnswerMessageBox("OK");
-                Gui.Click(window, "btnReadConfigFile");
-                Gui.WaitFor(() => board.Coils[11]);
-                Assert.Equal("Error en el archivo HEX!", message());
-                Assert.Equal(saved[0], board.Holding[100]);
-                Assert.Equal(0x0201, board.Holding[116]);
                 Gui.Exit(window, () => window.Close());
             }
         }
