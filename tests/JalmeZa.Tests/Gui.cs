@@ -136,14 +136,6 @@ namespace JalmeZa.Tests
             Leave(field);
         }
 
-        public static void Type(object form, string name, string text)
-        {
-            TextBox field = Get<TextBox>(form, name);
-            field.Focus();
-            field.Text = text;
-            Leave(field);
-        }
-
         private static void Leave(Control field)
         {
             field.FindForm().SelectNextControl(field, true, true, true, true);
