@@ -306,6 +306,8 @@ namespace JalmeZa.Forms
                                 catch
                                 {
                                     MessageBox.Show(this, "Error en el archivo HEX!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    progressBar1.PerformStep();
+                                    continue;
                                 }
 
                                 // Two bytes pack into one register, low byte first, because

@@ -526,7 +526,7 @@ namespace JalmeZa.Forms
                                 try
                                 {
                                     // A record shorter than its length byte throws here. The error
-                                    // is shown, the loop stops, and the remaining bytes stay zero.
+                                    // is shown and the record is passed over, not written.
                                     for (int i = 0; i < dataLength; i++)
                                     {
                                         data[i] = line[4 + i];
@@ -536,6 +536,8 @@ namespace JalmeZa.Forms
                                 catch
                                 {
                                     MessageBox.Show(this, "Error en el archivo HEX!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    progressBar1.PerformStep();
+                                    continue;
                                 }
 
                                 // An odd length loses its last byte, because dataLength / 2 rounds

@@ -285,6 +285,8 @@ namespace JalmeZa.Forms
                                 catch
                                 {
                                     MessageBox.Show(this, "Error en el archivo HEX!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    progressBar1.PerformStep();
+                                    continue;
                                 }
                                 // Two bytes form one register, in the machine's byte order (low
                                 // byte first on x86). Records are expected to carry an even number

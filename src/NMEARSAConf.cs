@@ -585,6 +585,8 @@ namespace JalmeZa.Forms
                                 catch
                                 {
                                     MessageBox.Show(this, "Error en el archivo HEX!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    progressBar1.PerformStep();
+                                    continue;
                                 }
 
                                 // Two bytes become one register. BlockCopy keeps the machine byte

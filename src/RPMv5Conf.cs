@@ -1277,6 +1277,8 @@ namespace JalmeZa.Forms
 							catch
 							{
 								MessageBox.Show(this, "Error en el archivo HEX!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+								progressBar1.PerformStep();
+								continue;
 							}
 
 							// A record is assumed to hold an even number of bytes, two per

@@ -890,8 +890,7 @@ namespace JalmeZa.Forms
                                     for (int i = 0; i < dataLength; i++)
                                     {
                                         // A record shorter than its length byte throws here. The
-                                        // error is reported, but the zero-filled remainder is
-                                        // still written to the device.
+                                        // error is reported and the record is not written.
                                         data[i] = line[4 + (i)];
                                         count++;
                                     }
@@ -900,6 +899,8 @@ namespace JalmeZa.Forms
                                 {
                                     MessageBox.Show(this, "Error en el archivo HEX!", "Error",
                                         MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    progressBar1.PerformStep();
+                                    continue;
                                 }
 
                                 // Bytes are copied in memory order, so each register gets its even

@@ -88,9 +88,11 @@ namespace JalmeZa.Tests
         [InlineData("btnK1W16")]
         [InlineData("btnMaga")]
         [InlineData("btnKjoy")]
-        public void RestoreWritesTheHexRecordsBackAndReportsAShortRecord(string button)
+        public void RestoreWritesTheHexRecordsBackAndPassesOverAShortRecord(string button)
         {
             Board board = StartF00000Board();
+            board.Holding[3516] = 0x1111;
+            board.Holding[3517] = 0x2222;
             string path = Path.GetTempFileName();
             File.WriteAllText(path, ":0200000400F00A\r\n:04001000341278560C\r\n:0400200001\r\n:00000001FF\r\n");
             using (FrmMain main = new FrmMain())
@@ -103,7 +105,8 @@ namespace JalmeZa.Tests
 
                 Assert.Equal(0x1234, board.Holding[3508]);
                 Assert.Equal(0x5678, board.Holding[3509]);
-                Assert.Equal(0x0001, board.Holding[3516]);
+                Assert.Equal(0x1111, board.Holding[3516]);
+                Assert.Equal(0x2222, board.Holding[3517]);
                 Assert.Equal("Error en el archivo HEX!", message());
                 Assert.Equal(0, board.Holding[9]);
                 Gui.Exit(window, () => window.Close());
@@ -155,7 +158,7 @@ namespace JalmeZa.Tests
                 Gui.WaitFor(() => board.Coils[reloadCoil]);
                 Assert.Equal(saved, board.Holding.Skip(100).Take(128));
 
-                // A record below EEPROM_START is passed over; a short one is reported.
+                // A record below EEPROM_START is passed over; a short one is reported and passed over.
                 board.Coils[reloadCoil] = false;
                 File.WriteAllText(path, ":020000040001F9\r\n:0200100001000D\r\n:04E02000010203\r\n:00000001FF\r\n");
                 Gui.AnswerFileDialog(path);
@@ -164,7 +167,8 @@ namespace JalmeZa.Tests
                 Gui.WaitFor(() => board.Coils[reloadCoil]);
                 Assert.Equal("Error en el archivo HEX!", message());
                 Assert.Equal(saved[0], board.Holding[100]);
-                Assert.Equal(0x0201, board.Holding[116]);
+                Assert.Equal(saved[16], board.Holding[116]);
+                Assert.Equal(saved[17], board.Holding[117]);
                 Gui.Exit(window, () => window.Close());
             }
         }
