@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
@@ -257,10 +258,21 @@ namespace JalmeZa.Forms
 
                         strLine = strLine.Replace(":", "");
 
-                        // The line must be an even run of hex digits. A stray character makes
-                        // Convert.ToByte throw, and nothing here catches it. A blank line yields
-                        // an empty array and fails on line[3].
-                        byte[] line = HexStringToByteArray(strLine);
+                        // The line must be an even run of hex digits holding the four header
+                        // bytes and the data bytes that its length byte gives. A stray character,
+                        // a blank line or a short record is reported and the line passed over.
+                        byte[] line;
+                        try
+                        {
+                            line = HexStringToByteArray(strLine);
+                            if (line.Length < line[0] + 4) throw new FormatException();
+                        }
+                        catch
+                        {
+                            MessageBox.Show(this, "Error en el archivo HEX!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            progressBar1.PerformStep();
+                            continue;
+                        }
 
                         // This is Intel HEX field layout after the colon is stripped: byte 0 is
                         // the length, bytes 1-2 the 16-bit offset, byte 3 the record type. Type
@@ -314,7 +326,7 @@ namespace JalmeZa.Forms
                                 // BlockCopy uses the machine's little-endian layout. An odd
                                 // dataLength drops its last byte.
                                 UInt16[] udata = new UInt16[(dataLength/2)];
-                                Buffer.BlockCopy(data, 0, udata, 0, dataLength);
+                                Buffer.BlockCopy(data, 0, udata, 0, udata.Length * 2);
 
                                 // Each record gets up to 16 attempts, 500 ms apart. If all fail,
                                 // that record is skipped and the loop goes on to the next line.
@@ -396,8 +408,8 @@ namespace JalmeZa.Forms
                         UInt16[] data = new UInt16[8];
 
                         // Each block gets up to 8 reads, 200 ms apart. If all 8 return null, the
-                        // loop stops and the file is closed with only the blocks read so far plus
-                        // the end record.
+                        // user is told, the loop stops and the file is closed with only the blocks
+                        // read so far plus the end record.
                         while(retries > 0)
                         {
                             data = SafeMBM_ReadHoldingRegisters(BaseAddress, 8);
@@ -408,6 +420,7 @@ namespace JalmeZa.Forms
 
                         if(data is null)
                         {
+                            MessageBox.Show(this, "Error al leer la placa! El respaldo quedó incompleto.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             break;
                         }
 
@@ -518,9 +531,9 @@ namespace JalmeZa.Forms
             lblRemainderSave.Visible = false;
             AbsoluteChangesMade = false;
 
-            // Coil 256 is pulsed after the reminder is cleared. A failed write still leaves the
-            // reminder hidden.
-            SafeMBM_WriteSingleCoil(256, true);
+            // Coil 256 is pulsed after the reminder is cleared. A failed write brings the
+            // reminder back.
+            if (!SafeMBM_WriteSingleCoil(256, true)) AbsoluteChangesMade = true;
         }
 
         private void btnACK_Click(object sender, EventArgs e)
@@ -1087,7 +1100,7 @@ namespace JalmeZa.Forms
             // per register with the first in the low byte. For example, "AB" gives 0x4241. Shorter
             // names are padded with zero bytes.
             byte[] temp = new byte[20];
-            Encoding.Default.GetBytes(tbDigAnaName.Text).CopyTo(temp, 0);
+            Encoding.Default.GetBytes(tbDigAnaName.Text).Take(temp.Length).ToArray().CopyTo(temp, 0);
 
             UInt16[] data = new UInt16[5];
 
@@ -1670,7 +1683,7 @@ namespace JalmeZa.Forms
             localChangesMade = false;
 
             byte[] temp = new byte[20];
-            Encoding.Default.GetBytes(tb1WName.Text).CopyTo(temp, 0);
+            Encoding.Default.GetBytes(tb1WName.Text).Take(temp.Length).ToArray().CopyTo(temp, 0);
 
             UInt16[] data = new UInt16[5];
 

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.IO.Ports;
 using System.Drawing;
 using System.Text;
@@ -349,9 +350,9 @@ namespace JalmeZa.Forms
 
 
             // The name always goes out as 12 bytes. Shorter text is padded with zero bytes, so the
-            // controller sees the unused characters as zero.
+            // controller sees the unused characters as zero; longer text is cut to 12 bytes.
             bName = new byte[12];
-            Encoding.Default.GetBytes(tbDigName.Text).CopyTo(bName, 0);
+            Encoding.Default.GetBytes(tbDigName.Text).Take(bName.Length).ToArray().CopyTo(bName, 0);
 
             name = new UInt16[6];
             for (int i = 0, j = 0; i < 12; i += 2, j++)
@@ -583,7 +584,7 @@ namespace JalmeZa.Forms
             // This uses the same fixed 12-byte, low-byte-first name layout as the digital inputs,
             // stored at offset 75 of the engine block.
             bName = new byte[12];
-            Encoding.Default.GetBytes(tbMotName.Text).CopyTo(bName, 0);
+            Encoding.Default.GetBytes(tbMotName.Text).Take(bName.Length).ToArray().CopyTo(bName, 0);
 
             name = new UInt16[6];
             for (int i = 0, j = 0; i < 12; i += 2, j++)

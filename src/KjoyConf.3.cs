@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
@@ -276,9 +277,9 @@ namespace JalmeZa.Forms
             localChangesMade = false;
 
             // The name always occupies 12 bytes over six registers at offset 75; shorter names are
-            // padded with zeros. CopyTo throws when the encoded name is longer than 12 bytes.
+            // padded with zeros; a name that encodes to more than 12 bytes is cut to its first 12.
             byte[] buffer = new byte[12];
-            Encoding.Default.GetBytes(tbAnaName.Text).CopyTo(buffer, 0);
+            Encoding.Default.GetBytes(tbAnaName.Text).Take(buffer.Length).ToArray().CopyTo(buffer, 0);
 
             ushort[] b = new ushort[6];
             for (int i = 0, t = 0; i < 12; i += 2, t++)

@@ -1870,6 +1870,7 @@ namespace JalmeZa.Forms
 			this.cbAnaSensorType.SelectedIndexChanged += new System.EventHandler(ChangesHandler);
 			this.cbAnaSensorType.SelectionChangeCommitted += new System.EventHandler(cbAnaSensorType_SelectionChangeCommitted);
 			this.nudAnaShutdownDelay.DecimalPlaces = 1;
+			this.nudAnaShutdownDelay.Increment = new decimal(new int[4] { 1, 0, 0, 65536 });
 			this.nudAnaShutdownDelay.Location = new System.Drawing.Point(152, 168);
 			this.nudAnaShutdownDelay.Maximum = new decimal(new int[4] { 255, 0, 0, 65536 });
 			this.nudAnaShutdownDelay.Minimum = new decimal(new int[4] { 1, 0, 0, 65536 });

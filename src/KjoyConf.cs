@@ -490,7 +490,20 @@ namespace JalmeZa.Forms
                         // each record becomes count, address high, address low, type, data bytes
                         // and checksum.
                         strLine = strLine.Replace(":", "");
-                        byte[] line = HexStringToByteArray(strLine);
+                        // A line that is not hex digits, or shorter than its four header bytes and
+                        // the data bytes its length byte gives, is reported and passed over.
+                        byte[] line;
+                        try
+                        {
+                            line = HexStringToByteArray(strLine);
+                            if (line.Length < line[0] + 4) throw new FormatException();
+                        }
+                        catch
+                        {
+                            MessageBox.Show(this, "Error en el archivo HEX!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            progressBar1.PerformStep();
+                            continue;
+                        }
                         // Byte 3 is the record type: 1 ends the file, 4 sets the upper 16 address
                         // bits, and any other type is treated as data.
                         int type = line[3];
@@ -525,8 +538,7 @@ namespace JalmeZa.Forms
                                 byte[] data = new byte[dataLength];
                                 try
                                 {
-                                    // A record shorter than its length byte throws here. The error
-                                    // is shown and the record is passed over, not written.
+                                    // A record shorter than its length byte was passed over above.
                                     for (int i = 0; i < dataLength; i++)
                                     {
                                         data[i] = line[4 + i];
@@ -541,11 +553,11 @@ namespace JalmeZa.Forms
                                 }
 
                                 // An odd length loses its last byte, because dataLength / 2 rounds
-                                // down and BlockCopy then overruns the smaller array.
+                                // down and BlockCopy fills only the registers that array holds.
                                 ushort[] udata = new ushort[dataLength / 2];
                                 // BlockCopy packs the bytes little-endian on x86. The first byte
                                 // of each pair becomes the low byte of the register.
-                                Buffer.BlockCopy(data, 0, udata, 0, dataLength);
+                                Buffer.BlockCopy(data, 0, udata, 0, udata.Length * 2);
 
                                 // Each record is tried up to 16 times, 500 ms apart. After the
                                 // last failure the record is dropped without any message.
@@ -628,8 +640,8 @@ namespace JalmeZa.Forms
                         while (retries > 0)
                         {
                             // Each block is read up to 8 times, 200 ms apart. If it still fails
-                            // the export stops, but the end record and the clearing of register 9
-                            // still follow.
+                            // the user is told and the export stops, but the end record and the
+                            // clearing of register 9 still follow.
                             data = SafeMBM_ReadHoldingRegisters(BaseAddress, (EEPROM_BLOCK_SIZE >> 1));
                             if (data != null)
                                 break;
@@ -639,7 +651,10 @@ namespace JalmeZa.Forms
                             retries--;
                         }
                         if (data == null)
+                        {
+                            MessageBox.Show(this, "Error al leer la placa! El respaldo quedó incompleto.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             break;
+                        }
 
                         // Register words are unpacked little-endian, which matches how the import
                         // packs them.
@@ -770,11 +785,11 @@ namespace JalmeZa.Forms
         private void btnSaveEEPROM_Click(object sender, EventArgs e)
         {
             // Salvar la configuración actual en la EEPROM
-            SafeMBM_WriteSingleCoil(256, true);
+            bool saved = SafeMBM_WriteSingleCoil(256, true);
 
-            // Los indicadores y las banderas son reseteadas
+            // Los indicadores y las banderas son reseteadas; el recordatorio vuelve si no se guardó
             localChangesMade = false;
-            AbsoluteChangesMade = false;
+            AbsoluteChangesMade = !saved;
 
             // The returned task is not awaited, so this call does not delay anything.
             Task.Delay(1000);

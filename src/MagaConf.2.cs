@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
@@ -206,15 +207,15 @@ namespace JalmeZa.Forms
         }
 
         /// <summary>
-        /// Writes the name as 8 registers from offset 75. The text must encode to at most 16 bytes,
-        /// and a shorter name is padded with zero bytes.
+        /// Writes the name as 8 registers from offset 75. Text that encodes to more than 16 bytes
+        /// is cut to its first 16, and a shorter name is padded with zero bytes.
         /// </summary>
         private void tbDigName_Leave(object sender, EventArgs e)
         {
             if (!localChangesMade) return;
             localChangesMade = false;
             byte[] BytesString = new byte[16];
-            System.Text.Encoding.Default.GetBytes(tbDigName.Text).CopyTo(BytesString, 0);
+            System.Text.Encoding.Default.GetBytes(tbDigName.Text).Take(BytesString.Length).ToArray().CopyTo(BytesString, 0);
             ushort[] intString = new ushort[8];
             for (int i = 0, j = 0; i < 16; i += 2, j++)
             {
@@ -396,7 +397,7 @@ namespace JalmeZa.Forms
             if (!localChangesMade) return;
             localChangesMade = false;
             byte[] bytesString = new byte[16];
-            System.Text.Encoding.Default.GetBytes(tbMotName.Text).CopyTo(bytesString, 0);
+            System.Text.Encoding.Default.GetBytes(tbMotName.Text).Take(bytesString.Length).ToArray().CopyTo(bytesString, 0);
             ushort[] intString = new ushort[8];
             for (int i = 0, j = 0; i < 16; i += 2, j++)
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
@@ -140,9 +141,9 @@ namespace JalmeZa.Forms
                 return;
             localChangesMade = false;
             // The name is a fixed 16 bytes. Shorter text is padded with zero bytes, while text
-            // encoding to more than 16 bytes makes CopyTo throw.
+            // encoding to more than 16 bytes is cut to its first 16.
             var logBytes = new byte[16];
-            System.Text.Encoding.Default.GetBytes(tbAnaName.Text).CopyTo(logBytes, 0);
+            System.Text.Encoding.Default.GetBytes(tbAnaName.Text).Take(logBytes.Length).ToArray().CopyTo(logBytes, 0);
             var OutData = new ushort[8];
             for (int i = 0, j = 0; i < 16; i += 2, j++) {
                 // Bytes are packed two per register, low byte first, giving eight registers

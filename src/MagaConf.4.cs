@@ -435,9 +435,6 @@ namespace JalmeZa.Forms
 
 		private ComboBox cbAnaSensorType;
 
-		/// <summary>
-		/// No Increment is set, so the arrows step by 1 even though one decimal place is shown.
-		/// </summary>
 		private NumericUpDown nudAnaShutdownDelay;
 
 		private NumericUpDown nudAnaAlarmDelay;
@@ -2341,6 +2338,7 @@ namespace JalmeZa.Forms
 			this.cbAnaSensorType.SelectedIndexChanged += new System.EventHandler(ChangesHandler);
 			this.cbAnaSensorType.SelectionChangeCommitted += new System.EventHandler(cbAnaSensorType_SelectionChangeCommitted);
 			this.nudAnaShutdownDelay.DecimalPlaces = 1;
+			this.nudAnaShutdownDelay.Increment = new decimal(new int[4] { 1, 0, 0, 65536 });
 			this.nudAnaShutdownDelay.Location = new System.Drawing.Point(152, 168);
 			this.nudAnaShutdownDelay.Maximum = new decimal(new int[4] { 255, 0, 0, 65536 });
 			this.nudAnaShutdownDelay.Minimum = new decimal(new int[4] { 1, 0, 0, 65536 });

@@ -28,8 +28,8 @@ namespace JalmeZa.Forms
 
         /// <summary>
         /// Each record after the colon is read as: byte 0 data length, bytes 1-2 the 16-bit offset,
-        /// byte 3 the record type, then the data from byte 4 on. Every line must be a complete
-        /// record, because byte 3 is read before any length check.
+        /// byte 3 the record type, then the data from byte 4 on. A line that is not a complete
+        /// record is reported and passed over.
         /// </summary>
         private ComboBox cbDigEngine;
 
@@ -245,7 +245,20 @@ namespace JalmeZa.Forms
                         }
 
                         strLine = strLine.Replace(":", "");
-                        byte[] line = HexStringToByteArray(strLine);
+                        // A line that is not hex digits, or shorter than its four header bytes and
+                        // the data bytes its length byte gives, is reported and passed over.
+                        byte[] line;
+                        try
+                        {
+                            line = HexStringToByteArray(strLine);
+                            if (line.Length < line[0] + 4) throw new FormatException();
+                        }
+                        catch
+                        {
+                            MessageBox.Show(this, "Error en el archivo HEX!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            progressBar1.PerformStep();
+                            continue;
+                        }
                         // Type 0x01 is the end-of-file record, so anything after it in the file is
                         // never written.
                         if (line[3] == 0x01)
@@ -289,10 +302,9 @@ namespace JalmeZa.Forms
                                     continue;
                                 }
                                 // Two bytes form one register, in the machine's byte order (low
-                                // byte first on x86). Records are expected to carry an even number
-                                // of data bytes.
+                                // byte first on x86). An odd last data byte is dropped.
                                 UInt16[] udata = new UInt16[dataLength / 2];
-                                Buffer.BlockCopy(data, 0, udata, 0, dataLength);
+                                Buffer.BlockCopy(data, 0, udata, 0, udata.Length * 2);
 
                                 // Necesito 16 intentos porque el MC puede no responder mientras guarda los valores en la EEPROM.
                                 UInt32 retries = 16;
@@ -388,9 +400,10 @@ namespace JalmeZa.Forms
 
                         if(data == null)
                         {
-                            // If a block is still unreadable, the export stops there. The
-                            // end-of-file record is still written, so the file is well formed but
-                            // shorter.
+                            // If a block is still unreadable, the user is told and the export
+                            // stops there. The end-of-file record is still written, so the file is
+                            // well formed but shorter.
+                            MessageBox.Show(this, "Error al leer la placa! El respaldo quedó incompleto.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             break;
                         }
 
@@ -534,9 +547,9 @@ namespace JalmeZa.Forms
         private void btnSaveEEPROM_Click(object sender, EventArgs e)
         {
             // Se bancan el delay que les parece...
-            SafeMBM_WriteSingleCoil(256, true);
+            bool saved = SafeMBM_WriteSingleCoil(256, true);
             localChangesMade = false;
-            AbsoluteChangesMade = false;
+            AbsoluteChangesMade = !saved;
             // This Task is not awaited, so the handler returns at once without waiting the second.
             Task.Delay(1000);
         }

@@ -491,10 +491,10 @@ namespace JalmeZa.Forms
         private void btnSaveEEPROM_Click(object sender, EventArgs e)
         {
             lblRemainderSave.Visible = false;
-            // The reminder is cleared before the save coil is written, whatever the result of the
-            // write.
+            // The reminder is cleared before the save coil is written; a failed write brings it
+            // back.
             AbsoluteChangesMade = false;
-            SafeMBM_WriteSingleCoil(256, true);      // Coil Save EEPROM!
+            if (!SafeMBM_WriteSingleCoil(256, true)) AbsoluteChangesMade = true;      // Coil Save EEPROM!
         }
 
         private async void btnReadConfigFile_Click(object sender, EventArgs e)
@@ -539,8 +539,21 @@ namespace JalmeZa.Forms
                         strLine = strLine.Replace(":", "");          
                         // The leading colon has already been removed. What remains is parsed as
                         // pairs of hex digits: length, two address bytes, type, data, checksum.
-                        // The checksum byte is read but never verified.
-                        byte[] line = HexStringToByteArray(strLine);  
+                        // The checksum byte is read but never verified. A line that is not hex
+                        // digits, or shorter than its header and the data its length byte gives,
+                        // is reported and passed over.
+                        byte[] line;
+                        try
+                        {
+                            line = HexStringToByteArray(strLine);
+                            if (line.Length < line[0] + 4) throw new FormatException();
+                        }
+                        catch
+                        {
+                            MessageBox.Show(this, "Error en el archivo HEX!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            progressBar1.PerformStep();
+                            continue;
+                        }
                         // In an Intel HEX record, byte 3 is the record type. 0x01 marks end of
                         // file and stops the loop, so any lines after it are ignored.
                         if (line[3] == 0x01)
@@ -594,7 +607,7 @@ namespace JalmeZa.Forms
                                 // each pair becomes the low byte of the register. An odd length
                                 // drops its last byte from the write.
                                 ushort[] udata = new ushort[dataLength / 2];
-                                Buffer.BlockCopy(data, 0, udata, 0, dataLength);    
+                                Buffer.BlockCopy(data, 0, udata, 0, udata.Length * 2);    
                                 SafeMBM_WriteMultipleRegisters(MBBaseAddress, udata);   
                                 // The pause between block writes gives the device time to handle
                                 // each request before the next one arrives.
@@ -645,6 +658,11 @@ namespace JalmeZa.Forms
                         // per block.
                         ushort BaseAddress = (ushort)(i * 8 + 100);
                         ushort[] data = SafeMBM_ReadHoldingRegisters(BaseAddress, 8);        // Leo registros de a 8..
+                        if (data == null)
+                        {
+                            MessageBox.Show(this, "Error al leer la placa! El respaldo quedó incompleto.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            break;
+                        }
                         // The 8 registers are copied as 16 bytes in machine order, low byte first
                         // on Windows. This matches the way the import rebuilds the registers.
                         Buffer.BlockCopy(data, 0, bData, 0, 16);
@@ -946,11 +964,10 @@ namespace JalmeZa.Forms
             if (!localChangesMade) return;
             localChangesMade = false;
             byte[] twoCh = new byte[2];
-            Encoding.Default.GetBytes(tbnMeaTid.Text).CopyTo(twoCh, 0);
+            Encoding.Default.GetBytes(tbnMeaTid.Text).Take(twoCh.Length).ToArray().CopyTo(twoCh, 0);
             // The first character goes into the low byte and the second into the high byte, which
             // matches the way the tab decodes it. If the text is shorter than 2 characters, the
-            // missing bytes stay 0. Text that encodes to more than 2 bytes makes CopyTo throw an
-            // exception.
+            // missing bytes stay 0. Text that encodes to more than 2 bytes is cut to its first 2.
             ushort value = (ushort)((twoCh[1] << 8) + twoCh[0]);
             SafeMBM_WriteSingleRegister(101, value);
         }

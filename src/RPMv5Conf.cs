@@ -1175,8 +1175,8 @@ namespace JalmeZa.Forms
 				lblRemainderSave.Visible = false;
 				AbsoluteChangesMade = false;
 				// Coil 12 tells the device to store the current settings. The reminder is cleared
-				// before the write is sent.
-				SafeMBM_WriteSingleCoil(12, true);
+				// before the write is sent, and comes back if the write fails.
+				if (!SafeMBM_WriteSingleCoil(12, true)) AbsoluteChangesMade = true;
 				await Task.Delay(50);
 			}
 			catch { return; }
@@ -1232,7 +1232,20 @@ namespace JalmeZa.Forms
 						if (strLine == null) break;
 
 						strLine = strLine.Replace(":", "");
-						byte[] line = HexStringToByteArray(strLine);
+						// A line that is not hex digits, or shorter than its header and the data
+						// its length byte gives, is reported and passed over.
+						byte[] line;
+						try
+						{
+							line = HexStringToByteArray(strLine);
+							if (line.Length < line[0] + 4) throw new FormatException();
+						}
+						catch
+						{
+							MessageBox.Show(this, "Error en el archivo HEX!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+							progressBar1.PerformStep();
+							continue;
+						}
 
 						// Record layout after the colon is removed: [0] byte count, [1..2]
 						// address, [3] record type, [4..] data, then the checksum. Type 1 is end
@@ -1281,13 +1294,12 @@ namespace JalmeZa.Forms
 								continue;
 							}
 
-							// A record is assumed to hold an even number of bytes, two per
-							// register.
+							// Two bytes go to each register; an odd last byte is dropped.
 							ushort[] udata = new ushort[dataLength / 2];
 							// BlockCopy keeps the machine's byte order, so on little-endian
 							// Windows the first byte of each pair becomes the low byte of its
 							// register. This is the same order used when the backup is written.
-							Buffer.BlockCopy(data, 0, udata, 0, dataLength);
+							Buffer.BlockCopy(data, 0, udata, 0, udata.Length * 2);
 							SafeMBM_WriteMultipleRegisters(MBBaseAddress, udata);
 							await Task.Delay(50);
 						}
@@ -1343,6 +1355,11 @@ namespace JalmeZa.Forms
 						{
 							ushort BaseAddress = (ushort) (100 + i * 8);
 							ushort[] data = SafeMBM_ReadHoldingRegisters(BaseAddress, 8);
+							if (data == null)
+							{
+								MessageBox.Show(this, "Error al leer la placa! El respaldo quedó incompleto.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+								break;
+							}
 
 							// Copies exactly 16 bytes, so every read has to return all 8
 							// registers.

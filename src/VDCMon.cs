@@ -805,10 +805,10 @@ namespace JalmeZa.Forms
             try
             {
                 lblRemainderSave.Visible = false;
-                // The reminder is cleared before coil 6 (save to memory) is written. It stays
-                // cleared even if the write does not reach the board.
+                // The reminder is cleared before coil 6 (save to memory) is written. It comes
+                // back if the write does not reach the board.
                 AbsoluteChangesMade = false;
-                SafeMBM_WriteSingleCoil(6, true);
+                if (!SafeMBM_WriteSingleCoil(6, true)) AbsoluteChangesMade = true;
                 await Task.Delay(50);
             }
             catch { return; }
@@ -857,9 +857,22 @@ namespace JalmeZa.Forms
                         }
                         // Removing the colon leaves the raw record bytes: length, address high
                         // byte, address low byte, type, data, checksum. The checksum is not
-                        // verified.
+                        // verified. A line that is not hex digits, or shorter than its header and
+                        // the data its length byte gives, is reported and passed over.
                         strLine = strLine.Replace(":", "");
-                        byte[] line = HexStringToByteArray(strLine);
+                        byte[] line;
+                        try
+                        {
+                            line = HexStringToByteArray(strLine);
+                            if (line.Length < line[0] + 4) throw new FormatException();
+                        }
+                        catch
+                        {
+                            MessageBox.Show(this, "Error en el archivo HEX!", "Error",
+                                MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            progressBar1.PerformStep();
+                            continue;
+                        }
                         // Type 1 is the end-of-file record. Records after it are ignored.
                         if (line[3] == 1)
                         { //Codigo de fin de archivo
@@ -889,8 +902,8 @@ namespace JalmeZa.Forms
                                 {
                                     for (int i = 0; i < dataLength; i++)
                                     {
-                                        // A record shorter than its length byte throws here. The
-                                        // error is reported and the record is not written.
+                                        // A record shorter than its length byte was passed over
+                                        // above.
                                         data[i] = line[4 + (i)];
                                         count++;
                                     }
@@ -907,7 +920,7 @@ namespace JalmeZa.Forms
                                 // byte as the low half. An odd length drops the last byte from the
                                 // copy, which stops at dataLength/2 registers.
                                 ushort[] udata = new ushort[dataLength / 2];
-                                Buffer.BlockCopy(data, 0, udata, 0, dataLength);
+                                Buffer.BlockCopy(data, 0, udata, 0, udata.Length * 2);
 
                                 SafeMBM_WriteMultipleRegisters(MBBaseAddress, udata);
                                 await Task.Delay(50);
@@ -932,7 +945,7 @@ namespace JalmeZa.Forms
                 saveFileDialog.OverwritePrompt = true;
                 saveFileDialog.RestoreDirectory = true;
                 // Writes a type-4 record with upper address 0x0001. It is followed by 16 data
-                // records at offsets 0x0000 to 0x00F0, and the file ends with a type-1 record.
+                // records at offsets 0xE000 to 0xE0F0, and the file ends with a type-1 record.
                 if (saveFileDialog.ShowDialog() == DialogResult.OK
                     && saveFileDialog.FileName != "")
                 {
@@ -951,8 +964,14 @@ namespace JalmeZa.Forms
                     {
                         ushort BaseAddress = (ushort)(100 + i * 8);
                         // Registers 100 + i*8, 8 per read. If a read fails and returns null,
-                        // BlockCopy throws and the file stays partly written.
+                        // the user is told and the file keeps only the blocks read so far.
                         ushort[] data = SafeMBM_ReadHoldingRegisters(BaseAddress, 8);
+                        if (data == null)
+                        {
+                            MessageBox.Show(this, "Error al leer la placa! El respaldo quedó incompleto.", "Error",
+                                MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            break;
+                        }
                         // The register values are written to the file in little-endian order, the
                         // same layout that btnReadConfigFile_Click reads back.
                         Buffer.BlockCopy(data, 0, bData, 0, 16);

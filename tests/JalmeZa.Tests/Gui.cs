@@ -114,12 +114,14 @@ namespace JalmeZa.Tests
         }
 
         /// <summary>
-        /// Answers the next open or save file dialog with this file name.
+        /// Answers the next open or save file dialog with this file name, running the action first
+        /// if one is given.
         /// </summary>
-        public static void AnswerFileDialog(string path)
+        public static void AnswerFileDialog(string path, Action before = null)
         {
             OnDialog("DialogForm", dialog =>
             {
+                before?.Invoke();
                 Controls(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList).Text = path;
                 Controls(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open").PerformClick();
             });
@@ -134,6 +136,17 @@ namespace JalmeZa.Tests
             field.Focus();
             field.Value = value;
             Leave(field);
+        }
+
+        /// <summary>
+        /// Text typed into the box, then the focus moved on.
+        /// </summary>
+        public static void Type(object form, string name, string text)
+        {
+            TextBox box = Get<TextBox>(form, name);
+            box.Focus();
+            box.Text = text;
+            Leave(box);
         }
 
         private static void Leave(Control field)

@@ -51,10 +51,10 @@ namespace JalmeZa.Tests
             return window;
         }
 
-        private static string Backup(Form window)
+        private static string Backup(Form window, System.Action before = null)
         {
             string path = Path.Combine(Path.GetTempPath(), System.Guid.NewGuid() + ".hex");
-            Gui.AnswerFileDialog(path);
+            Gui.AnswerFileDialog(path, before);
             Gui.Click(window, "btnSaveConfigFile");
             Gui.WaitFor(() => File.Exists(path) && File.ReadAllText(path).EndsWith(":00000001FF\r\n"), 30000);
             return path;
@@ -109,6 +109,19 @@ namespace JalmeZa.Tests
                 Assert.Equal(0x2222, board.Holding[3517]);
                 Assert.Equal("Error en el archivo HEX!", message());
                 Assert.Equal(0, board.Holding[9]);
+
+                // A line that is not hex is reported and passed over; an odd last byte is dropped.
+                board.Coils[258] = false;
+                File.WriteAllText(path, ":0200000400F00A\r\n:04003000GG1278560C\r\n:03004000AABBCC8C\r\n:00000001FF\r\n");
+                Gui.AnswerFileDialog(path);
+                message = Gui.AnswerMessageBox("OK");
+                Gui.Click(window, "btnReadConfigFile");
+                Gui.WaitFor(() => board.Coils[258], 10000);
+                Assert.Equal("Error en el archivo HEX!", message());
+                Assert.Equal(0, board.Holding[3524]);
+                Assert.Equal(0xBBAA, board.Holding[3532]);
+                Assert.Equal(0, board.Holding[3533]);
+                Assert.Equal(0, board.Holding[9]);
                 Gui.Exit(window, () => window.Close());
             }
         }
@@ -131,6 +144,13 @@ namespace JalmeZa.Tests
                 Assert.Equal(":020000040001F9", lines[0]);
                 Assert.StartsWith(":10E000003412", lines[1]);
                 Assert.StartsWith(":10E0F000" + new string('0', 28) + "CDAB", lines[16]);
+
+                // A read the board does not answer stops the backup with a message.
+                System.Func<string> message = Gui.AnswerMessageBox("OK");
+                lines = File.ReadAllLines(Backup(window, () => board.SlaveAddress = 2));
+                board.SlaveAddress = 1;
+                Assert.Equal("Error al leer la placa! El respaldo quedó incompleto.", message());
+                Assert.Equal(new[] { ":020000040001F9", ":00000001FF" }, lines);
                 Gui.Exit(window, () => window.Close());
             }
         }
@@ -169,6 +189,18 @@ namespace JalmeZa.Tests
                 Assert.Equal(saved[0], board.Holding[100]);
                 Assert.Equal(saved[16], board.Holding[116]);
                 Assert.Equal(saved[17], board.Holding[117]);
+
+                // A line that is not hex is reported and passed over; an odd last byte is dropped.
+                board.Coils[reloadCoil] = false;
+                File.WriteAllText(path, ":020000040001F9\r\n:02E0300001G2\r\n:03E04000AABBCCAC\r\n:00000001FF\r\n");
+                Gui.AnswerFileDialog(path);
+                message = Gui.AnswerMessageBox("OK");
+                Gui.Click(window, "btnReadConfigFile");
+                Gui.WaitFor(() => board.Coils[reloadCoil]);
+                Assert.Equal("Error en el archivo HEX!", message());
+                Assert.Equal(saved[24], board.Holding[124]);
+                Assert.Equal(0xBBAA, board.Holding[132]);
+                Assert.Equal(saved[33], board.Holding[133]);
                 Gui.Exit(window, () => window.Close());
             }
         }

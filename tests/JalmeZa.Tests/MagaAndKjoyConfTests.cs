@@ -1,3 +1,5 @@
+using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using BoardStandIn;
 using JalmeZa.Forms;
@@ -61,10 +63,14 @@ namespace JalmeZa.Tests
             }
         }
 
+        /// <summary>
+        /// The name is one the field takes but longer than the board keeps: 16 bytes (Maga), 12
+        /// (Kjoy).
+        /// </summary>
         [Theory]
-        [InlineData("btnMaga")]
-        [InlineData("btnKjoy")]
-        public void EditsWriteTheirRegistersAndTheTabsReloadFromTheBoard(string button)
+        [InlineData("btnMaga", "Temp. ≥ 100 °C", 16)]
+        [InlineData("btnKjoy", "Presión alta", 12)]
+        public void EditsWriteTheirRegistersAndTheTabsReloadFromTheBoard(string button, string name, int nameBytes)
         {
             Board board = StartMagaBoard();
             using (FrmMain main = new FrmMain())
@@ -92,6 +98,9 @@ namespace JalmeZa.Tests
                 Assert.Equal(0, board.Holding[1802]);
                 Gui.Type(window, "nudDigAlarmDelay", 2.5m);
                 Assert.Equal(25, board.Holding[1803]);
+                Gui.Type(window, "tbDigName", name);
+                byte[] sent = board.Holding.Skip(1875).Take(nameBytes / 2).SelectMany(r => new[] { (byte)r, (byte)(r >> 8) }).ToArray();
+                Assert.Equal(Encoding.Default.GetBytes(name).Take(nameBytes), sent);
 
                 Gui.Exit(window, () => window.Close());
             }
