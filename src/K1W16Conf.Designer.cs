@@ -2295,7 +2295,7 @@ namespace JalmeZa.Forms
             this.MainMenuStrip = mnuMain;
             this.Name = "K1W16Conf";
             this.Text = "K1W16 Configuration";
-            this.FormClosing += new FormClosingEventHandler(this.FrmMain_FormClosing);
+            this.FormClosing += new FormClosingEventHandler(this.K1W16Conf_FormClosing);
             this.Load += new System.EventHandler(this.K1W16Conf_Load);
             mnuMain.ResumeLayout(false);
             mnuMain.PerformLayout();

@@ -113,7 +113,7 @@ namespace JalmeZa.Forms
             }
         }
 
-        private void FrmMain_FormClosing(object sender, FormClosingEventArgs e)
+        private void K1W16Conf_FormClosing(object sender, FormClosingEventArgs e)
         {
             
             // Dispose in the Yes branch raises FormClosing again. This check stops a second prompt

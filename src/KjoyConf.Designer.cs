@@ -1993,8 +1993,8 @@ namespace JalmeZa.Forms
 			base.MainMenuStrip = mnuMain;
 			base.Name = "KjoyConf";
 			this.Text = "Kjoy Configuration";
-			base.FormClosing += new System.Windows.Forms.FormClosingEventHandler(FrmMain_FormClosing);
-			base.Load += new System.EventHandler(MagaConf_Load);
+			base.FormClosing += new System.Windows.Forms.FormClosingEventHandler(KjoyConf_FormClosing);
+			base.Load += new System.EventHandler(KjoyConf_Load);
 			mnuMain.ResumeLayout(false);
 			mnuMain.PerformLayout();
 			this.stsMain.ResumeLayout(false);

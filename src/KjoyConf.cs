@@ -290,7 +290,7 @@ namespace JalmeZa.Forms
 		/// The tabs stay disabled until a connection exists. If the main form is already connected,
 		/// this form connects straight away.
 		/// </summary>
-		private void MagaConf_Load(object sender, EventArgs e)
+		private void KjoyConf_Load(object sender, EventArgs e)
 		{
 			// Deshabilitar las pestañas
 			tabConfig.Enabled = false;
@@ -375,7 +375,7 @@ namespace JalmeZa.Forms
                 tmr.Start();
             }
         }
-		private void FrmMain_FormClosing(object sender, FormClosingEventArgs e)
+		private void KjoyConf_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			// Dispose below raises FormClosing again, and this check stops a second prompt.
 			if (IsDisposed) return;

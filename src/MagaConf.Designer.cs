@@ -2461,7 +2461,7 @@ namespace JalmeZa.Forms
 			base.MainMenuStrip = mnuMain;
 			base.Name = "MagaConf";
 			this.Text = "Maga Configuration";
-			base.FormClosing += new System.Windows.Forms.FormClosingEventHandler(FrmMain_FormClosing);
+			base.FormClosing += new System.Windows.Forms.FormClosingEventHandler(MagaConf_FormClosing);
 			base.Load += new System.EventHandler(MagaConf_Load);
 			mnuMain.ResumeLayout(false);
 			mnuMain.PerformLayout();

@@ -135,7 +135,7 @@ namespace JalmeZa.Forms
             }            
         }
 
-        private void FrmMain_FormClosing(object sender, FormClosingEventArgs e)
+        private void MagaConf_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Dispose from the exit paths can raise FormClosing again. This check stops a second
             // prompt on a form already torn down.

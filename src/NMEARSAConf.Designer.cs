@@ -1337,8 +1337,8 @@ namespace JalmeZa.Forms
             this.MainMenuStrip = mnuMain;
             this.Name = "NMEARSAConf";
             this.Text = "nMea RSA Configuration";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmMain_FormClosing);
-            this.Load += new System.EventHandler(this.ERIOConf_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.NMEARSAConf_FormClosing);
+            this.Load += new System.EventHandler(this.NMEARSAConf_Load);
             mnuMain.ResumeLayout(false);
             mnuMain.PerformLayout();
             this.stsMain.ResumeLayout(false);

@@ -37,7 +37,7 @@ namespace JalmeZa.Forms
             frmMain = _frmMain;
         }
 
-        private void ERIOConf_Load(object sender, EventArgs e)
+        private void NMEARSAConf_Load(object sender, EventArgs e)
         {
             tabIO.Enabled = false;                     // Desactiva el tabcontrol
             lblRemainderSave.Visible = false;
@@ -112,7 +112,7 @@ namespace JalmeZa.Forms
 
         }
 
-        private void FrmMain_FormClosing(object sender, FormClosingEventArgs e)
+        private void NMEARSAConf_FormClosing(object sender, FormClosingEventArgs e)
         {
             DialogResult UserFormResult = MessageBox.Show(this, "Quiere salir del programa?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (UserFormResult == DialogResult.Yes)

@@ -225,7 +225,7 @@ namespace JalmeZa.Forms
 			}
 		}
 
-		private void FrmMain_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+		private void RPMv5Conf_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
 			// Confirm user wants to close
 			if (MessageBox.Show(this, "Quiere salir del programa?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.Yes)
@@ -2952,7 +2952,7 @@ namespace JalmeZa.Forms
 			this.MainMenuStrip = mnuMain;
 			this.Name = "RPMv5Conf";
 			this.Text = "RPMv5 Configuration";
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmMain_FormClosing);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.RPMv5Conf_FormClosing);
 			this.Load += new System.EventHandler(this.RPMv5Conf_Load);
 			mnuMain.ResumeLayout(false);
 			mnuMain.PerformLayout();

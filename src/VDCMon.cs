@@ -161,7 +161,7 @@ namespace JalmeZa.Forms
         /// Starts with the tabs disabled and both change flags cleared. If frmMain already holds an
         /// open connection, it goes straight into the connected state.
         /// </summary>
-        private void RPMv5Conf_Load(object sender, EventArgs e)
+        private void VDCMon_Load(object sender, EventArgs e)
         {
             tabConfig.Enabled = false;
             lblRemainderSave.Visible = false;
@@ -232,7 +232,7 @@ namespace JalmeZa.Forms
             }        
         }
 
-        private void FrmMain_FormClosing(object sender, FormClosingEventArgs e)
+        private void VDCMon_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (MessageBox.Show(this, "Quiere salir del programa?", "",
                         MessageBoxButtons.YesNo, MessageBoxIcon.Question,
@@ -1034,7 +1034,7 @@ namespace JalmeZa.Forms
             return hexToIntel.ToString();
         }
 
-        private async void cbV0_CC(object sender, EventArgs e)
+        private async void cbV0_Click(object sender, EventArgs e)
         {
             if (!localChangesMade) return;
             localChangesMade = false;
@@ -1077,7 +1077,7 @@ namespace JalmeZa.Forms
             await Task.Delay(50);
         }
 
-        private async void cbV1_CC(object sender, EventArgs e)
+        private async void cbV1_Click(object sender, EventArgs e)
         {
             if (!localChangesMade) return;
             localChangesMade = false;
@@ -1114,7 +1114,7 @@ namespace JalmeZa.Forms
             await Task.Delay(50);
         }
 
-        private async void cbV2_CC(object sender, EventArgs e)
+        private async void cbV2_Click(object sender, EventArgs e)
         {
             if (!localChangesMade) return;
             localChangesMade = false;
@@ -1151,7 +1151,7 @@ namespace JalmeZa.Forms
             await Task.Delay(50);
         }
 
-        private async void cbV3_CC(object sender, EventArgs e)
+        private async void cbV3_Click(object sender, EventArgs e)
         {
             if (!localChangesMade) return;
             localChangesMade = false;
@@ -1627,7 +1627,7 @@ namespace JalmeZa.Forms
             cbV3.TabIndex = 168;
             cbV3.UseVisualStyleBackColor = true;
             cbV3.CheckedChanged += new EventHandler(ChangesHandler);
-            cbV3.Click += new EventHandler(cbV3_CC);
+            cbV3.Click += new EventHandler(cbV3_Click);
             // cbV2
             cbV2.AutoSize = true;
             cbV2.Location = new Point(366, 42);
@@ -1636,7 +1636,7 @@ namespace JalmeZa.Forms
             cbV2.TabIndex = 167;
             cbV2.UseVisualStyleBackColor = true;
             cbV2.CheckedChanged += new EventHandler(ChangesHandler);
-            cbV2.Click += new EventHandler(cbV2_CC);
+            cbV2.Click += new EventHandler(cbV2_Click);
             // cbV1
             cbV1.AutoSize = true;
             cbV1.Location = new Point(249, 43);
@@ -1645,7 +1645,7 @@ namespace JalmeZa.Forms
             cbV1.TabIndex = 166;
             cbV1.UseVisualStyleBackColor = true;
             cbV1.CheckedChanged += new EventHandler(ChangesHandler);
-            cbV1.Click += new EventHandler(cbV1_CC);
+            cbV1.Click += new EventHandler(cbV1_Click);
             // cbV0
             cbV0.AutoSize = true;
             cbV0.Location = new Point(132, 43);
@@ -1654,7 +1654,7 @@ namespace JalmeZa.Forms
             cbV0.TabIndex = 165;
             cbV0.UseVisualStyleBackColor = true;
             cbV0.CheckedChanged += new EventHandler(ChangesHandler);
-            cbV0.Click += new EventHandler(cbV0_CC);
+            cbV0.Click += new EventHandler(cbV0_Click);
             // label17
             label17.AutoSize = true;
             label17.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
@@ -2149,8 +2149,8 @@ namespace JalmeZa.Forms
             MainMenuStrip = mnuMain;
             Name = "VDCMon";
             Text = "Vdc Monitor Configuration";
-            FormClosing += new FormClosingEventHandler(FrmMain_FormClosing);
-            Load += new EventHandler(RPMv5Conf_Load);
+            FormClosing += new FormClosingEventHandler(VDCMon_FormClosing);
+            Load += new EventHandler(VDCMon_Load);
             mnuMain.ResumeLayout(false);
             mnuMain.PerformLayout();
             stsMain.ResumeLayout(false);
