@@ -385,7 +385,7 @@ namespace JalmeZa.Forms
                     progressBar1.Value = 1;
                     progressBar1.Step = 1;
 
-                    byte[] bData = new byte[16];
+                    byte[] bData = new byte[EEPROM_BLOCK_SIZE];
 
                     FileStream fs = (FileStream)saveFileDialog.OpenFile();
 
@@ -426,9 +426,9 @@ namespace JalmeZa.Forms
 
                         // The 8 registers are laid out as 16 bytes, low byte first. This is the
                         // inverse of the BlockCopy used in restore.
-                        Buffer.BlockCopy(data, 0, bData, 0, 16);
+                        Buffer.BlockCopy(data, 0, bData, 0, EEPROM_BLOCK_SIZE);
 
-                        AddText(fs, ByteArrayToIntelHexString(i * 16, bData));
+                        AddText(fs, ByteArrayToIntelHexString(i * EEPROM_BLOCK_SIZE, bData));
 
                         progressBar1.PerformStep();
                         await Task.Delay(200);

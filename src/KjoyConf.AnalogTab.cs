@@ -218,7 +218,7 @@ namespace JalmeZa.Forms
 
             ushort applySelectedIndex;
             // List entry 8 means no relay and is sent as 255; entries 0-7 are sent as their index.
-            if (cbAnaRelayOut.SelectedIndex == 8)
+            if (cbAnaRelayOut.SelectedIndex == INDEX_NO_RELAY)
                 applySelectedIndex = 255;
             else
                 applySelectedIndex = (ushort)cbAnaRelayOut.SelectedIndex;

@@ -168,7 +168,7 @@ namespace JalmeZa.Forms
             else cbDigLedOut.SelectedIndex = holding[1];
             // The device value 0xFF means "none". In the relay list, the entry at index 8 stands
             // for it.
-            if (holding[4] == 0xFF) cbDigAlRelay.SelectedIndex = 8;
+            if (holding[4] == 0xFF) cbDigAlRelay.SelectedIndex = INDEX_NO_RELAY;
             else cbDigAlRelay.SelectedIndex = holding[4];
             nudDigShutdownDelay.Value = (decimal)holding[6] / 10;
             // For the engine choice, "none" is the list entry at index 4.
@@ -296,7 +296,7 @@ namespace JalmeZa.Forms
 
             address = (UInt16)(1700 + (comboBoxDigitalNumber.SelectedIndex * 100) + 4);
             // Relay index 8 is sent as 0xFF, mirroring the read in updateDigitalTab.
-            if (cbDigAlRelay.SelectedIndex == 8) sel = 0xFF;
+            if (cbDigAlRelay.SelectedIndex == INDEX_NO_RELAY) sel = 0xFF;
             else sel = (UInt16)cbDigAlRelay.SelectedIndex;
 
             SafeMBM_WriteSingleRegister(address, sel);
@@ -432,9 +432,9 @@ namespace JalmeZa.Forms
 
             if (holding[6] == 0xFF) cbMotLedSobrevelocidad.SelectedIndex = INDEX_NO_LED;
             else cbMotLedSobrevelocidad.SelectedIndex = holding[6];
-            if (holding[7] == 0xFF) cbMotRelayAlarma.SelectedIndex = 8;
+            if (holding[7] == 0xFF) cbMotRelayAlarma.SelectedIndex = INDEX_NO_RELAY;
             else cbMotRelayAlarma.SelectedIndex = holding[7];
-            if (holding[8] == 0xFF) cbMotRelayApagado.SelectedIndex = 8;
+            if (holding[8] == 0xFF) cbMotRelayApagado.SelectedIndex = INDEX_NO_RELAY;
             else cbMotRelayApagado.SelectedIndex = holding[8];
 
             nudMotTMaxSolenoide.Value = holding[10];
@@ -697,7 +697,7 @@ namespace JalmeZa.Forms
             localChangesMade = false;
 
             address = (UInt16)(500 + (comboBoxMotorNumber.SelectedIndex * 100) + 7);
-            if (cbMotRelayAlarma.SelectedIndex == 8) sel = 0xFF;
+            if (cbMotRelayAlarma.SelectedIndex == INDEX_NO_RELAY) sel = 0xFF;
             else sel = (UInt16)cbMotRelayAlarma.SelectedIndex;
 
             SafeMBM_WriteSingleRegister(address, sel);
@@ -711,7 +711,7 @@ namespace JalmeZa.Forms
             localChangesMade = false;
 
             address = (UInt16)(500 + (comboBoxMotorNumber.SelectedIndex * 100) + 8);
-            if (cbMotRelayApagado.SelectedIndex == 8) sel = 0xFF;
+            if (cbMotRelayApagado.SelectedIndex == INDEX_NO_RELAY) sel = 0xFF;
             else sel = (UInt16)cbMotRelayApagado.SelectedIndex;
 
             SafeMBM_WriteSingleRegister(address, sel);
@@ -834,7 +834,7 @@ namespace JalmeZa.Forms
 
             if (holding[1] == 0xFF) cbAnaLedOut.SelectedIndex = INDEX_NO_LED;
             else cbAnaLedOut.SelectedIndex = holding[1];
-            if (holding[17] == 0xFF) cbAnaRelayOut.SelectedIndex = 8;
+            if (holding[17] == 0xFF) cbAnaRelayOut.SelectedIndex = INDEX_NO_RELAY;
             else cbAnaRelayOut.SelectedIndex = holding[17];
             nudAnaShutdownDelay.Value = (Decimal)holding[19] / 10;
             if (holding[18] == 0xFF) cbAnaEngineNumber.SelectedIndex = 4;

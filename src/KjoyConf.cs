@@ -658,7 +658,7 @@ namespace JalmeZa.Forms
 
                         // Register words are unpacked little-endian, which matches how the import
                         // packs them.
-                        Buffer.BlockCopy(data, 0, bData, 0, 16);
+                        Buffer.BlockCopy(data, 0, bData, 0, EEPROM_BLOCK_SIZE);
 
                         // The offset written here is relative, i * 16, and the extended record
                         // above supplies the upper address.

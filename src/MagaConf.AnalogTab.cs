@@ -110,7 +110,7 @@ namespace JalmeZa.Forms
             localChangesMade = false;
             var addr = (ushort)(900 + (comboBoxAnalogNumber.SelectedIndex * 100) + 17);
             // List index 8 is sent as 255. Indexes 0-7 are sent unchanged.
-            var aux = (cbAnaRelayOut.SelectedIndex == 8) ? (ushort)255 : (ushort)cbAnaRelayOut.SelectedIndex;
+            var aux = (cbAnaRelayOut.SelectedIndex == INDEX_NO_RELAY) ? (ushort)255 : (ushort)cbAnaRelayOut.SelectedIndex;
             SafeMBM_WriteSingleRegister(addr, aux);
         }
 

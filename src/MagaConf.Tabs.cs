@@ -79,7 +79,7 @@ namespace JalmeZa.Forms
             if (data[1] == 255) cbDigLedOut.SelectedIndex = INDEX_NO_LED;
             else cbDigLedOut.SelectedIndex = data[1];
             // For relays, 255 maps to list index 8, the "none" entry. Writing does the reverse.
-            if (data[4] == 255) cbDigAlRelay.SelectedIndex = 8;
+            if (data[4] == 255) cbDigAlRelay.SelectedIndex = INDEX_NO_RELAY;
             else cbDigAlRelay.SelectedIndex = data[4];
             nudDigShutdownDelay.Value = (decimal)data[6] / 10;
             // For the engine, 255 maps to list index 4, the "none" entry.
@@ -176,7 +176,7 @@ namespace JalmeZa.Forms
             localChangesMade = false;
             ushort offset = (ushort)(1700 + (comboBoxDigitalNumber.SelectedIndex * 100) + 4);
             ushort value;
-            if (cbDigAlRelay.SelectedIndex == 8) { value = 255; }
+            if (cbDigAlRelay.SelectedIndex == INDEX_NO_RELAY) { value = 255; }
             else { value = (ushort)cbDigAlRelay.SelectedIndex; }
             SafeMBM_WriteSingleRegister(offset, value);
         }
@@ -277,9 +277,9 @@ namespace JalmeZa.Forms
             nudMotDelaySobrevelocidad.Value = (decimal)generalData[5] / 10;
             if (generalData[6] == 255) cbMotLedSobrevelocidad.SelectedIndex = INDEX_NO_LED;
             else cbMotLedSobrevelocidad.SelectedIndex = generalData[6];
-            if (generalData[7] == 255) cbMotRelayAlarma.SelectedIndex = 8;
+            if (generalData[7] == 255) cbMotRelayAlarma.SelectedIndex = INDEX_NO_RELAY;
             else cbMotRelayAlarma.SelectedIndex = generalData[7];
-            if (generalData[8] == 255) cbMotRelayApagado.SelectedIndex = 8;
+            if (generalData[8] == 255) cbMotRelayApagado.SelectedIndex = INDEX_NO_RELAY;
             else cbMotRelayApagado.SelectedIndex = generalData[8];
             // The solenoid time is shown unscaled, unlike the delays, which are in tenths.
             nudMotTMaxSolenoide.Value = (decimal)generalData[10];
@@ -478,7 +478,7 @@ namespace JalmeZa.Forms
             localChangesMade = false;
             ushort offset = (ushort)(500 + (comboBoxMotorNumber.SelectedIndex * 100) + 7);
             ushort value;
-            if (cbMotRelayAlarma.SelectedIndex == 8) { value = 255; }
+            if (cbMotRelayAlarma.SelectedIndex == INDEX_NO_RELAY) { value = 255; }
             else { value = (ushort)cbMotRelayAlarma.SelectedIndex; }
             SafeMBM_WriteSingleRegister(offset, value);
         }
@@ -488,7 +488,7 @@ namespace JalmeZa.Forms
             localChangesMade = false;
             ushort offset = (ushort)(500 + (comboBoxMotorNumber.SelectedIndex * 100) + 8);
             ushort value;
-            if (cbMotRelayApagado.SelectedIndex == 8) { value = 255; }
+            if (cbMotRelayApagado.SelectedIndex == INDEX_NO_RELAY) { value = 255; }
             else { value = (ushort)cbMotRelayApagado.SelectedIndex; }
             SafeMBM_WriteSingleRegister(offset, value);
         }
@@ -573,7 +573,7 @@ namespace JalmeZa.Forms
             nudAnaAlarmDelay.Value = (decimal)data[16] / 10;
             if (data[1] == 255) cbAnaLedOut.SelectedIndex = INDEX_NO_LED;
             else cbAnaLedOut.SelectedIndex = data[1];
-            if (data[17] == 255) cbAnaRelayOut.SelectedIndex = 8;
+            if (data[17] == 255) cbAnaRelayOut.SelectedIndex = INDEX_NO_RELAY;
             else cbAnaRelayOut.SelectedIndex = data[17];
             nudAnaShutdownDelay.Value = (decimal)data[19] / 10;
             if (data[18] == 255) cbAnaEngineNumber.SelectedIndex = 4;

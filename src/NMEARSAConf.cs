@@ -642,7 +642,7 @@ namespace JalmeZa.Forms
                     progressBar1.Value = 1;
                     progressBar1.Step = 1;
 
-                    byte[] bData = new byte[16];
+                    byte[] bData = new byte[EEPROM_BLOCK_SIZE];
                     FileStream fs = (FileStream)saveFileDialog.OpenFile();
                     // Truncating the file means that a shorter backup does not leave old bytes
                     // from a previous file at its end.
@@ -665,10 +665,10 @@ namespace JalmeZa.Forms
                         }
                         // The 8 registers are copied as 16 bytes in machine order, low byte first
                         // on Windows. This matches the way the import rebuilds the registers.
-                        Buffer.BlockCopy(data, 0, bData, 0, 16);
+                        Buffer.BlockCopy(data, 0, bData, 0, EEPROM_BLOCK_SIZE);
                         // The record address is EEPROM_START plus the block number times 16.
                         // Example: block 3 is written at offset 0xE030, that is 0x1E030.
-                        AddText(fs, ByteArrayToIntelHexString(EEPROM_START + i*16, bData));
+                        AddText(fs, ByteArrayToIntelHexString(EEPROM_START + i * EEPROM_BLOCK_SIZE, bData));
                         progressBar1.PerformStep();
                         await Task.Delay(50); 
                     }

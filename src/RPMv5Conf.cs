@@ -1339,7 +1339,7 @@ namespace JalmeZa.Forms
 						progressBar1.Value = 1;
 						progressBar1.Step = 1;
 
-						byte[] bData = new byte[16];
+						byte[] bData = new byte[EEPROM_BLOCK_SIZE];
 
 						System.IO.FileStream fs = (System.IO.FileStream) saveFileDialog.OpenFile();
 						// Truncates an existing file, because OpenFile does not shorten it.
@@ -1363,10 +1363,10 @@ namespace JalmeZa.Forms
 
 							// Copies exactly 16 bytes, so every read has to return all 8
 							// registers.
-							Buffer.BlockCopy(data, 0, bData, 0, 16);
+							Buffer.BlockCopy(data, 0, bData, 0, EEPROM_BLOCK_SIZE);
 							// The record address is EEPROM_START plus the byte offset inside the
 							// image: block 3 gives 0x1E000 + 3 * 16 = 0x1E030, written as 0xE030.
-							AddText(fs, ByteArrayToIntelHexString(EEPROM_START + i * 16, bData));
+							AddText(fs, ByteArrayToIntelHexString(EEPROM_START + i * EEPROM_BLOCK_SIZE, bData));
 
 							progressBar1.PerformStep();
 							await Task.Delay(50);

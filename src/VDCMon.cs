@@ -974,7 +974,7 @@ namespace JalmeZa.Forms
                         }
                         // The register values are written to the file in little-endian order, the
                         // same layout that btnReadConfigFile_Click reads back.
-                        Buffer.BlockCopy(data, 0, bData, 0, 16);
+                        Buffer.BlockCopy(data, 0, bData, 0, EEPROM_BLOCK_SIZE);
                         AddText(fs, ByteArrayToIntelHexString(EEPROM_START + (i * EEPROM_BLOCK_SIZE), bData));
                         progressBar1.PerformStep();
                         await Task.Delay(50);
