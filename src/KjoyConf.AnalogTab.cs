@@ -7,7 +7,7 @@ namespace JalmeZa.Forms
 {
     public partial class KjoyConf : Form
     {
-        #region MBM
+        #region Analog
         private void nudAnaRangeUp_Leave(object sender, EventArgs e)
         {
             // Only writes when an edit set the flag; leaving the control without editing sends

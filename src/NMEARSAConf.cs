@@ -713,9 +713,9 @@ namespace JalmeZa.Forms
             // The checksum is the sum of the length byte, both address bytes, the type byte (which
             // is 0) and every data byte, taken modulo 256. Only the low two bytes of Address enter
             // the sum, which matches the 4-digit address that is written out.
-            Int32 crc = ((int)bAdd[0] + (int)bAdd[1])&0xff;
-            crc += ba.Length;
-            crc &= 0xff;
+            Int32 checksum = (bAdd[0] + bAdd[1])&0xff;
+            checksum += ba.Length;
+            checksum &= 0xff;
 
             hex.Append(":");
             hex.AppendFormat("{0:X2}", ba.Length);      // Byte qty
@@ -727,11 +727,11 @@ namespace JalmeZa.Forms
             foreach (byte b in ba)
             {
                 hex.AppendFormat("{0:X2}", b);      // Data
-                crc = (crc + b) & 0xff;
+                checksum = (checksum + b) & 0xff;
             }
             // The two's complement of the sum makes the whole record add up to 0 modulo 256.
             // Example: if the sum is 0x20, the checksum is 0xE0.
-            hex.AppendFormat("{0:X2}", (((0xff - crc) + 1) & 0xff));     // CRC
+            hex.AppendFormat("{0:X2}", (((0xff - checksum) + 1) & 0xff));     // Checksum
             hex.Append("\r\n");
             return hex.ToString();
         }
