@@ -122,8 +122,8 @@ namespace JalmeZa.Forms
 
 		// Memory Map
 		const ushort sizeOfEEPROM = 128;
-		const int EEPROM_START = 122880;
-		const int EEPROM_END = 123135;
+		const int EEPROM_START = 0x1E000;
+		const int EEPROM_END = 0x1E0FF;
 		const int EEPROM_BLOCK_SIZE = 16;
 
 		// Main Form

@@ -48,15 +48,15 @@ namespace JalmeZa.Forms
         private const int EEPROM_BLOCK_SIZE = 16;
         /// <summary>
         /// Listed in the same order as the entries of cbGralSPSpeed, so a serial-speed index maps
-        /// to a bit rate. For example, index 2 is 0x4B00 = 19200.
+        /// to a bit rate. For example, index 2 is 19200.
         /// </summary>
         public static int[] BaudRate = new int[] {
             4800,
             9600,
-            0x4B00,
-            0x9600,
-            0xE100,
-            0x1C200
+            19200,
+            38400,
+            57600,
+            115200
         };
         public FrmMain frmMain;
         private ToolStripMenuItem mnuFileConnect;
