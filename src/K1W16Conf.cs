@@ -1431,8 +1431,7 @@ namespace JalmeZa.Forms
 
             // The offset is stored as signed tenths of a degree. For example, 0xFFE7 read as short
             // is -25, which shows as -2.5.
-            short TestLong = ((short)data[14]);
-            nud1WOffset.Value = (TestLong / 10m);
+            nud1WOffset.Value = (short)data[14] / 10m;
             nud1WErrorValue.Value = (short)data[15];
 
             // Enabled is applied last, so a disabled channel greys out every field set above.

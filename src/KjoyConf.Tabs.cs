@@ -403,8 +403,7 @@ namespace JalmeZa.Forms
             byte[] nameBytes = new byte[holding3.Length * 2];
             Buffer.BlockCopy(holding3, 0, nameBytes, 0, nameBytes.Length);
 
-            String namet = Encoding.Default.GetString(nameBytes);
-            tbMotName.Text = namet;
+            tbMotName.Text = Encoding.Default.GetString(nameBytes);
 
             cbMotHabilitado.Checked = Convert.ToBoolean(holding[0]);
             // Every engine setting control follows the enabled flag just read, so a disabled

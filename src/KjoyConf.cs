@@ -325,7 +325,7 @@ namespace JalmeZa.Forms
 				Properties.Settings.Default.Address = byte.Parse(Dlg.NumAddress.Value.ToString());
 				Properties.Settings.Default.AutoAddress = Dlg.cbAutoAddress.Checked;
 				Properties.Settings.Default.IPAdd = Dlg.tbIP.Text;
-				Properties.Settings.Default.IPPort = int.Parse(Dlg.tbPort.Text); ;
+				Properties.Settings.Default.IPPort = int.Parse(Dlg.tbPort.Text);
 				Properties.Settings.Default.DefaultCommIP = Dlg.rbMBTCP.Checked;
 				Properties.Settings.Default.Save();
                 UpdateStatus();

@@ -1054,7 +1054,7 @@ namespace JalmeZa.Forms
             bTu[0] = (ushort)(fTb[0] + (fTb[1] << 8));
             bTu[1] = (ushort)(fTb[2] + (fTb[3] << 8));
             // Offset 7 is the high threshold (UA). The low threshold (UB) is at offset 5.
-            SafeMBM_WriteMultipleRegisters((ushort)(107), bTu);
+            SafeMBM_WriteMultipleRegisters(107, bTu);
             await Task.Delay(50);
         }
         private async void nudV0UB_Leave(object sender, EventArgs e)
@@ -1065,7 +1065,7 @@ namespace JalmeZa.Forms
             ushort[] bTu = new ushort[2];
             bTu[0] = (ushort)(fTb[0] + (fTb[1] << 8));
             bTu[1] = (ushort)(fTb[2] + (fTb[3] << 8));
-            SafeMBM_WriteMultipleRegisters((ushort)(105), bTu);
+            SafeMBM_WriteMultipleRegisters(105, bTu);
             await Task.Delay(50);
         }
         private async void nudV0Delay_Leave(object sender, EventArgs e)
@@ -1092,7 +1092,7 @@ namespace JalmeZa.Forms
             ushort[] bTu = new ushort[2];
             bTu[0] = (ushort)(fTb[0] + (fTb[1] << 8));
             bTu[1] = (ushort)(fTb[2] + (fTb[3] << 8));
-            SafeMBM_WriteMultipleRegisters((ushort)(207), bTu);
+            SafeMBM_WriteMultipleRegisters(207, bTu);
             await Task.Delay(50);
         }
         private async void nudV1UB_Leave(object sender, EventArgs e)
@@ -1103,7 +1103,7 @@ namespace JalmeZa.Forms
             ushort[] bTu = new ushort[2];
             bTu[0] = (ushort)(fTb[0] + (fTb[1] << 8));
             bTu[1] = (ushort)(fTb[2] + (fTb[3] << 8));
-            SafeMBM_WriteMultipleRegisters((ushort)(205), bTu);
+            SafeMBM_WriteMultipleRegisters(205, bTu);
             await Task.Delay(50);
         }
         private async void nudV1Delay_Leave(object sender, EventArgs e)
@@ -1129,7 +1129,7 @@ namespace JalmeZa.Forms
             ushort[] bTu = new ushort[2];
             bTu[0] = (ushort)(fTb[0] + (fTb[1] << 8));
             bTu[1] = (ushort)(fTb[2] + (fTb[3] << 8));
-            SafeMBM_WriteMultipleRegisters((ushort)(307), bTu);
+            SafeMBM_WriteMultipleRegisters(307, bTu);
             await Task.Delay(50);
         }
         private async void nudV2UB_Leave(object sender, EventArgs e)
@@ -1140,7 +1140,7 @@ namespace JalmeZa.Forms
             ushort[] bTu = new ushort[2];
             bTu[0] = (ushort)(fTb[0] + (fTb[1] << 8));
             bTu[1] = (ushort)(fTb[2] + (fTb[3] << 8));
-            SafeMBM_WriteMultipleRegisters((ushort)(305), bTu);
+            SafeMBM_WriteMultipleRegisters(305, bTu);
             await Task.Delay(50);
         }
         private async void nudV2Delay_Leave(object sender, EventArgs e)
@@ -1166,7 +1166,7 @@ namespace JalmeZa.Forms
             ushort[] bTu = new ushort[2];
             bTu[0] = (ushort)(fTb[0] + (fTb[1] << 8));
             bTu[1] = (ushort)(fTb[2] + (fTb[3] << 8));
-            SafeMBM_WriteMultipleRegisters((ushort)(407), bTu);
+            SafeMBM_WriteMultipleRegisters(407, bTu);
             await Task.Delay(50);
         }
         private async void nudV3UB_Leave(object sender, EventArgs e)
@@ -1177,7 +1177,7 @@ namespace JalmeZa.Forms
             ushort[] bTu = new ushort[2];
             bTu[0] = (ushort)(fTb[0] + (fTb[1] << 8));
             bTu[1] = (ushort)(fTb[2] + (fTb[3] << 8));
-            SafeMBM_WriteMultipleRegisters((ushort)(405), bTu);
+            SafeMBM_WriteMultipleRegisters(405, bTu);
             await Task.Delay(50);
         }
         private async void nudV3Delay_Leave(object sender, EventArgs e)
