@@ -2,9 +2,6 @@ namespace JalmeZa.Forms
 {
     using System.Windows.Forms;
 
-    /// <summary>
-    /// The jalmeza.
-    /// </summary>
     public partial class KjoyConf : Form
     {
         /// <summary>

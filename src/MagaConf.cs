@@ -26,11 +26,6 @@ namespace JalmeZa.Forms
         /// </summary>
         public FrmMain frmMain;
 
-        /// <summary>
-        /// Each record after the colon is read as: byte 0 data length, bytes 1-2 the 16-bit offset,
-        /// byte 3 the record type, then the data from byte 4 on. A line that is not a complete
-        /// record is reported and passed over.
-        /// </summary>
         private ComboBox cbDigEngine;
 
         #region "Inicializacion del Form"
@@ -192,7 +187,11 @@ namespace JalmeZa.Forms
             tabConfig.Enabled = false;
         }
 
-
+        /// <summary>
+        /// Each record after the colon is read as: byte 0 data length, bytes 1-2 the 16-bit offset,
+        /// byte 3 the record type, then the data from byte 4 on. A line that is not a complete
+        /// record is reported and passed over.
+        /// </summary>
         async private void btnReadConfigFromHEXFileToUC_Click(object sender, EventArgs e)
         {      
             using (OpenFileDialog openFileDialog = new OpenFileDialog())
