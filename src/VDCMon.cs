@@ -556,11 +556,11 @@ namespace JalmeZa.Forms
         }
         private async void updateVdcStatus()
         {
-            bool actualLocalChangesMade = localChangesMade;
-            bool actualAbsoluteChangesMade = AbsoluteChangesMade;
             //--------------------------------------------------------------------------
             ushort[] data = SafeMBM_ReadInputRegisters(0, 16);
             await Task.Delay(100);
+            bool actualLocalChangesMade = localChangesMade;
+            bool actualAbsoluteChangesMade = AbsoluteChangesMade;
             if (data == null) return;
             byte[] intToDecimal = new byte[4];
 

@@ -128,13 +128,15 @@ namespace JalmeZa.Tests
         }
 
         /// <summary>
-        /// A value typed into the field, then the focus moved on, as a user leaves a field.
+        /// A value typed into the field, then the focus moved on, as a user leaves a field; with a
+        /// pause, the message loop runs until it holds before the focus moves.
         /// </summary>
-        public static void Type(object form, string name, decimal value)
+        public static void Type(object form, string name, decimal value, Func<bool> pause = null)
         {
             NumericUpDown field = Get<NumericUpDown>(form, name);
             field.Focus();
             field.Value = value;
+            if (pause != null) WaitFor(pause);
             Leave(field);
         }
 
@@ -187,6 +189,17 @@ namespace JalmeZa.Tests
             close();
             WaitFor(() => window.IsDisposed);
             Assert.Contains("Quiere salir del programa?", message());
+        }
+
+        /// <summary>
+        /// A board log that hands each line to an action, on the board's thread.
+        /// </summary>
+        public class LogWatch : TextWriter
+        {
+            private readonly Action<string> line;
+            public LogWatch(Action<string> line) { this.line = line; }
+            public override System.Text.Encoding Encoding { get { return System.Text.Encoding.UTF8; } }
+            public override void WriteLine(string value) { line(value); }
         }
 
         public static System.Collections.Generic.IEnumerable<Control> Controls(Control parent)

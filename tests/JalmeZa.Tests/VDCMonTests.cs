@@ -75,6 +75,15 @@ namespace JalmeZa.Tests
                 Gui.WaitFor(() => Gui.Get<NumericUpDown>(window, "nudV1Delay").Value == 25);
                 Gui.Type(window, "nudV0Delay", 30);
                 Assert.Equal(30, board.Holding[109]);
+                // A number typed while a poll of this tab waits, and a pause before Tab: the poll
+                // must not undo the edit. The poll's own labels show when its wait has ended.
+                board.Log = new Gui.LogWatch(line =>
+                {
+                    if (line != "FC4 read input 0 count 16" || board.Input[1] == 77) return;
+                    board.Input[1] = 77;
+                    window.BeginInvoke((System.Action)(() => Gui.Type(window, "nudV0Delay", 40, () => Gui.Text(window, "lblEC0") == "77")));
+                });
+                Gui.WaitFor(() => board.Holding[109] == 40);
                 Gui.Toggle(window, "cbV0");
                 Assert.Equal(1, board.Holding[100]);
 
